@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Callebex.Shared.Base.Models;
+using Callebex.Shared.Model.API.Pedidos.V1.Pedido.PedidoPagamento;
+using Callebex.Shared.Model.API.Pedidos.V1.Pedido.PedidoProduto;
+
+namespace Callebex.Shared.Model.API.Pedidos.V1.Pedido.PedidoLocal
+{
+    /// <summary>
+    /// A full order as returned, with totals, operator, items and payments.
+    /// </summary>
+    public class PedidoResponse
+    {
+        public Guid? Id { get; set; }
+        public DateTime? DataCriacao { get; set; }
+        public DateTime SystemUpdateDate { get; set; }
+        public DateTime SystemInsertDate { get; set; }
+        public DateTime? DataAgendamentoFinal { get; set; }
+        public DateTime? DataAgendamentoInicial { get; set; }
+        public Guid? MesaId { get; set; }
+        public string MesaCodigo { get; set; }
+        public Guid? SalaoId { get; set; }
+        public string Salao { get; set; }
+        public Guid? ComandaId { get; set; }
+        public string CodigoComanda { get; set; }
+        public CallebexEnumSerializeDTO<TipoPedidoEnum> TipoPedido { get; set; }
+        public CallebexEnumSerializeDTO<TipoStatusPedidoEnum> StatusPedido { get; set; }
+        public CallebexEnumSerializeDTO<TipoSituacaoPedidoEnum> StatusAutomacao { get; set; }
+        public string CodigoPedido { get; set; }
+        public string Identificador { get; set; }
+        public string CodigoReferencia { get; set; }
+
+        public string PosicaoMesa { get; set; }
+        public string DocumentoLoja { get; set; }
+        public int? QuantidadePessoas { get; set; }
+        public string InformacaoAdicional { get; set; }
+        public bool AplicarDescontoEcommerce { get; set; }
+        /// <summary>
+        /// OperadorId is a non-nullable Guid, which is Guid.Empty when no operator is set.
+        /// </summary>
+        public Guid OperadorId { get; set; }
+        public string Operador { get; set; }
+        public decimal TaxaDeServico { get; set; }
+        public decimal ValorTotalFrete { get; set; }
+        public decimal ValorTotalPedido { get; set; }
+        public decimal ValorTotalServico { get; set; }
+        public decimal ValorTotalDesconto { get; set; }
+        public decimal ValorTotalAcrescimo { get; set; }
+        /// <summary>
+        /// The "Embutido" totals for discount and surcharge are reported separately from
+        /// ValorTotalDesconto and ValorTotalAcrescimo.
+        /// </summary>
+        public decimal ValorTotalDescontoEmbutido { get; set; }
+        public decimal ValorTotalAcrescimoEmbutido { get; set; }
+        public Shared.Model.API.Pedidos.V1.Pedido.PedidoCliente.PedidoClienteDTO Cliente { get; set; }
+        public List<PedidoProdutoResponse> Produtos { get; set; }
+        public Shared.Model.API.Pedidos.V1.Pedido.PedidoEndereco.PedidoEnderecoDTO EnderecoEntrega { get; set; }
+        public Shared.Model.API.Pedidos.V1.Pedido.DadosIntegracao.PedidoDadosIntegracaoDTO DadosIntegracao { get; set; }
+        public List<PedidoPagamentoResponse> Pagamentos { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+using Callebex.Shared.Base.Paginacao;
+
+namespace Callebex.Shared.Model.API.Setores.V2.SetorEmpresa;
+
+public class ProcessoSetorPaginacaoResponse : PaginacaoResult<ProcessoSetorResponse>
+{
+}

@@ -1,0 +1,6 @@
+using Newtonsoft.Json;
+using Callebex.Shared.Base.Exceptions;
+
+namespace Callebex.Master.Client
+{
+}

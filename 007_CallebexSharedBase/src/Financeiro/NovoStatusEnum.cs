@@ -1,0 +1,15 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Callebex.Shared.Base.Financeiro
+{
+    /// <summary>
+    /// Values are implicit from 0 in declaration order.
+    /// </summary>
+    public enum NovoStatusEnum
+    {
+        Insercao,
+        AlteracaoBasica,
+        AlteracaoStatus,
+        Split
+    }
+}

@@ -1,0 +1,26 @@
+namespace Callebex.Shared.Model.API.Mov.Dashboard.V1;
+
+/// <summary>
+/// Seller row, with the sale count and total value for each seller.
+/// </summary>
+public class VendedorDashboardResponse
+{
+  public Guid ContratoId { get; set; }
+  public Guid EmpresaId { get; set; }
+  public string Empresa { get; set; }
+  public string Documento { get; set; }
+  public string Data { get; set; }
+  public int Hora { get; set; }
+  public string Nome { get; set; }
+  public int QVendas { get; set; }
+  public decimal VTotal { get; set; }
+  public TipoStatusMovEnum Status { get; set; }
+}
+
+/// <summary>
+/// The same row, also keyed by session. SessaoId may be null.
+/// </summary>
+public class VendedorSessaoDashboardResponse : VendedorDashboardResponse
+{
+  public Guid? SessaoId { get; set; }
+}

@@ -1,0 +1,13 @@
+using Callebex.Shared.Tool.Auth.Model;
+using Callebex.Tools.Bus;
+
+namespace Callebex.Shared.Model.Message.Conversao.Produtos;
+
+/// <summary>
+/// Starts analysis of a product import.
+/// </summary>
+public class ConversaoAnaliseProdutoNotification:ICallebexNotification
+{
+    public Guid ConversaoId { get; set; }
+    public CallebexAuthSession Sessao { get; set; }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using Callebex.Tools.Core.Attributes;
+
+namespace Callebex.Shared.Model.API.Medicamentos.V1
+{
+    /// <summary>
+    /// Same as MedicamentoPrecoDto but without Uf and with AliquotaICMS added.
+    /// </summary>
+    public class MedicamentoPrecoDtoResponse
+    {
+        [NotEmpty]
+        public Guid Id { get; set; }
+
+        [NotEmpty]
+        public Guid MedicamentoId { get; set; }
+
+        /// <summary>
+        /// Campo ABCFarma.pfb_alte_icms_apre_aliquota
+        /// </summary>
+        public decimal? AliquotaICMS { get; set; } //Campo na ABCFarma do estado
+             
+        /// <summary>
+        /// Campo ABCFarma.pfb
+        /// </summary>
+        [Required, Range(1, double.PositiveInfinity)]
+        public decimal PrecoFabricacao { get; set; }
+
+        /// <summary>
+        /// Campo ABCFarma.pmc
+        /// </summary>
+        public decimal? PrecoMaximoConsumidor { get; set; }
+
+
+        /// <summary>
+        /// Campo ABCFarma.pfb_alte_icms_apre_data_ini
+        /// </summary>
+        public DateTime? DataInicial { get; set; }
+
+        /// <summary>
+        /// Campo ABCFarma.pfb_alte_icms_apre_data_fim
+        /// </summary>
+        public DateTime? DataFinal { get; set; }
+
+        /// <summary>
+        /// Same 50-character limit as the Fonte field in MedicamentoPrecoDto.
+        /// </summary>
+        [StringLength(50, ErrorMessage = "O {0} excedeu o número de caracteres {1}")]
+        public string? Fonte { get; set; }
+    }
+}

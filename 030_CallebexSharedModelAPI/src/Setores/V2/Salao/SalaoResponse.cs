@@ -1,0 +1,17 @@
+using System;
+using Callebex.Shared.Base.Models;
+using Callebex.Shared.Model.API.SetorEmpresa.V1;
+
+namespace Callebex.Shared.Model.API.Setores.V2.Salao;
+
+public class SalaoResponse
+{
+    public Guid? Id { get; set; }
+    public string Descricao { get; set; }
+    /// <summary>
+    /// Status and Balcao are wrapped in CallebexEnumSerializeDTO, so this type cannot be posted back
+    /// as a SalaoRequest.
+    /// </summary>
+    public CallebexEnumSerializeDTO<TipoStatusSalaoEnum> Status { get; set; }
+    public CallebexEnumSerializeDTO<TipoBalcaoSalaoEnum> Balcao { get; set; }
+}
