@@ -26,6 +26,11 @@ public static class Alinhamento
         /// Esquerda.
         /// </summary>
         Esquerda = 2,
+
+        /// <summary>
+        /// Centro exato: o mesmo complemento dos dois lados.
+        /// </summary>
+        CentroExatamente = 3,
     }
 
     /// <summary>

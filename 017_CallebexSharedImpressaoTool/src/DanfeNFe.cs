@@ -1,6 +1,4 @@
 using Callebex.Tools.Core;
-using Callebex.Tools.Core.Models;
-using Callebex.Tools.Core.Models.NFe.Impressao;
 using Callebex.Tools.Core.CallebexException;
 using System.Data;
 using System.Xml.Linq;
