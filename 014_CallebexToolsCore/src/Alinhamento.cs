@@ -213,7 +213,7 @@ public static class Alinhamento
             xTamanho = xTexto.Length;
         }
 
-        // An Orientacao value outside the three named members yields an empty string.
+        // An Orientacao value outside the named members yields an empty string.
         switch (xOrientacao)
         {
             case Orientacao.Centro:
@@ -224,6 +224,10 @@ public static class Alinhamento
 
             case Orientacao.Esquerda:
                 return AlinhaEsquerda(xTexto, xComplemento, xTamanho);
+
+            case Orientacao.CentroExatamente:
+                // Same fill on both sides: an odd difference leaves the result one short.
+                return AlinhaCentro(xTexto, xComplemento, xTamanho - Math.Max(xTamanho - (xTexto?.Length ?? 0), 0) % 2);
 
             default:
                 return string.Empty;
