@@ -64,7 +64,7 @@ public class ToolsCoreTests
         Assert.Equal("ab   ", "ab".FixedLength(5));
         Assert.Equal("a b", "a\r\nb".RemovePageBreak());
         Assert.Equal("cba", "abc".Reverse());
-        Assert.Equal(new[] { DayOfWeek.Monday, DayOfWeek.Tuesday }, 6.FromBitwise<DayOfWeek>());
+        Assert.Equal(new[] { FileAttributes.Hidden, FileAttributes.System }, 6.FromBitwise<FileAttributes>());
     }
 
     [Fact]
