@@ -605,7 +605,7 @@ namespace Callebex.Shared.Impressao.Tool
                     foreach (pgto.MP xMPItem in xPgto.MeiosDePagamento)
                     {
                         sbPgto.Append("<MP>");
-                        sbPgto.Append(string.Format("<cMP>{0}</cMP>", Xml.LimpaString(Tools.Core.Converte.ToInt(xMPItem.cMP).ToString("00"))));
+                        sbPgto.Append(string.Format("<cMP>{0}</cMP>", Xml.LimpaString(((int)xMPItem.cMP).ToString("00"))));
                         // ToDecimal with 2 places, then ToString under the current culture and the
                         // same separator swap. A value of 10.5 is sent as "10.50" only if the
                         // rounding keeps two places.

@@ -47,7 +47,7 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
         PreencheEmit(xDoc);
         PreencheIde(xDoc);
         PreencheDest(xDoc);
-        PreencheInfNFe(xDoc);
+        PreencheInfNFe(XDocument.Parse(arquivoXml));
         PreencheTotal(xDoc);
         PreencheCobranca(xDoc);
         PreencheTransportadora(xDoc);
@@ -285,10 +285,12 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
         Dest_xMun = qry.xMun;
         Dest_UF = qry.UF;
         Dest_CEP = qry.CEP;
-        Dest_xPais = qry.xPais.ToInt();
+        Dest_xPais = qry.xPais;
         Dest_cPais = qry.cPais;
         Dest_fone = qry.fone;
+        Dest_indIEDest = qry.indIEDest.ToInt();
         Dest_IE = qry.IE;
+        Dest_IM = qry.IM;
         Dest_ISUF = qry.ISUF.ToInt();
         Dest_Email = qry.email;
     }
@@ -299,7 +301,7 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
     /// </summary>
     private void PreencheInfNFe(XDocument doc)
     {
-        var qryInfProt = doc?.Elements("protNFe")?.Select(x => new
+        var qryInfProt = doc?.Root?.Elements("protNFe")?.Select(x => new
         {
             dhRecbto = x.Element("infProt")?.Element("dhRecbto")?.Value,
             nProt = x.Element("infProt")?.Element("nProt")?.Value,
@@ -428,9 +430,9 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
         var qry = doc?.Elements("NFe")?.Elements("infNFe")?.Elements("cobr")?.Elements("fat").Select(x => new
         {
             nFat = x.Element("nFat")?.Value,
-            vOrig = x.Element("vOrig")?.Value.ToDecimal(),
-            vDesc = x.Element("vDesc")?.Value.ToDecimal(),
-            vLiq = x.Element("vLiq")?.Value.ToDecimal()
+            vOrig = x.Element("vOrig")?.ToDecimal(10),
+            vDesc = x.Element("vDesc")?.ToDecimal(10),
+            vLiq = x.Element("vLiq")?.ToDecimal(10)
         }).SingleOrDefault();
 
         if (qry is null)
@@ -454,12 +456,12 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
 
         var qry = vNfe?.Select(x => new
         {
-            qVol = x.Element("qVol")?.Value.ToDecimal(),
+            qVol = x.Element("qVol")?.ToDecimal(10),
             esp = x.Element("esp")?.Value,
             marca = x.Element("marca")?.Value,
             nVol = x.Element("nVol")?.Value,
-            pesoB = x.Element("pesoB")?.Value.ToDecimal(),
-            pesoL = x.Element("pesoL")?.Value.ToDecimal()
+            pesoB = x.Element("pesoB")?.ToDecimal(10),
+            pesoL = x.Element("pesoL")?.ToDecimal(10)
         }).AsQueryable();
 
         var tabela = RetTabVolumes();
@@ -490,7 +492,7 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
         {
             nDup = x.Element("nDup")?.Value,
             dVenc = x.Element("dVenc")?.Value,
-            vDup = x.Element("vDup")?.Value.ToDecimal()
+            vDup = x.Element("vDup")?.ToDecimal(10)
         })!;
 
         var tabela = RetTabDuplicatas();
@@ -531,7 +533,7 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
             var qry = doc?.Elements("NFe")?.Elements("infNFe")?.Elements("pag").Select(x => new
             {
                 tPag = x.Element("tPag")?.Value,
-                vPag = x.Element("vPag")?.Value.ToDecimal()
+                vPag = x.Element("vPag")?.ToDecimal(10)
             });
             
             if (qry is null)
@@ -551,7 +553,7 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
             var qry = doc?.Elements("NFe")?.Elements("infNFe")?.Elements("pag").Elements("detPag").Select(x => new
             {
                 tPag = x.Element("tPag")?.Value,
-                vPag = x.Element("vPag")?.Value.ToDecimal()
+                vPag = x.Element("vPag")?.ToDecimal(10)
             });
             
             if (qry is null)
@@ -749,17 +751,17 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
             EXTIPI = x.Element("prod")?.Element("EXTIPI")?.Value,
             CFOP = x.Element("prod")?.Element("CFOP")?.Value,
             uCom = x.Element("prod")?.Element("uCom")?.Value,
-            qCom = x.Element("prod")?.Element("qCom")?.Value.ToDecimal(),
-            vUnCom = x.Element("prod")?.Element("vUnCom")?.Value.ToDecimal(),
-            vProd = x.Element("prod")?.Element("vProd")?.Value.ToDecimal(),
+            qCom = x.Element("prod")?.Element("qCom")?.ToDecimal(10),
+            vUnCom = x.Element("prod")?.Element("vUnCom")?.ToDecimal(10),
+            vProd = x.Element("prod")?.Element("vProd")?.ToDecimal(10),
             ceantrib = x.Element("prod")?.Element("cEANTrib")?.Value,
             uTrib = x.Element("prod")?.Element("uTrib")?.Value,
-            qTrib = x.Element("prod")?.Element("qTrib")?.Value.ToDecimal(),
-            vuntrib = x.Element("prod")?.Element("vUnTrib")?.Value.ToDecimal(),
-            vfrete = x.Element("prod")?.Element("vFrete")?.Value.ToDecimal(),
-            vseg = x.Element("prod")?.Element("vSeg")?.Value.ToDecimal(),
-            vdesc = x.Element("prod")?.Element("vDesc")?.Value.ToDecimal(),
-            voutro = x.Element("prod")?.Element("vOutro")?.Value.ToDecimal(),
+            qTrib = x.Element("prod")?.Element("qTrib")?.ToDecimal(10),
+            vuntrib = x.Element("prod")?.Element("vUnTrib")?.ToDecimal(10),
+            vfrete = x.Element("prod")?.Element("vFrete")?.ToDecimal(10),
+            vseg = x.Element("prod")?.Element("vSeg")?.ToDecimal(10),
+            vdesc = x.Element("prod")?.Element("vDesc")?.ToDecimal(10),
+            voutro = x.Element("prod")?.Element("vOutro")?.ToDecimal(10),
             indtot = x.Element("prod")?.Element("indTot")?.Value,
             infAdProd = x.Element("infAdProd")?.Value
         }).AsQueryable();

@@ -91,7 +91,7 @@ namespace Callebex.Shared.Impressao.Tool
         public string Dest_UF { get; set; }
         public string Dest_CEP { get; set; }
         public string Dest_cPais { get; set; }
-        public int Dest_xPais { get; set; }
+        public string Dest_xPais { get; set; }
         public string Dest_fone { get; set; }
         public int Dest_indIEDest { get; set; }
         public string Dest_IE { get; set; }

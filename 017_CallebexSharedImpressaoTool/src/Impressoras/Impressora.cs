@@ -124,7 +124,7 @@ public abstract class Impressora
          }
 
          //Tenta converter o enum
-         if (!Enum.TryParse(alinhar, out Alinhamento.Orientacao orientacao))
+         if (!Enum.TryParse(alinhar, true, out Alinhamento.Orientacao orientacao))
          {
             orientacao = Alinhamento.Orientacao.Esquerda;
          }
