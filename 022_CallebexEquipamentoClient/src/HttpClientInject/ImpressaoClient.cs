@@ -23,6 +23,14 @@ namespace Callebex.Equipamento.Client.HttpClientInject
             _httpClient = httpClient;
         }
 
+        /// <summary>
+        /// Without an HttpClient, each call takes one from the factory that CallebexApiClient.Create
+        /// hands in.
+        /// </summary>
+        protected ImpressaoClient()
+        {
+        }
+
         private static Newtonsoft.Json.JsonSerializerSettings CreateSerializerSettings()
         {
             var settings = new Newtonsoft.Json.JsonSerializerSettings();
@@ -48,7 +56,7 @@ namespace Callebex.Equipamento.Client.HttpClientInject
         /// <exception cref="CallebexLockedException">Indica que a operação não será realizada pois apresenta ao menos uma inconsitencia. Verifique as exceptions informadas na lista de resultados</exception>
         public virtual async System.Threading.Tasks.Task ImpressaoPostAsync(System.Guid empresaId, object domain, ImpressaoRequest body, System.Threading.CancellationToken cancellationToken)
         {
-            var client_ = _httpClient;
+            var client_ = _httpClient ?? await CreateHttpClientAsync(cancellationToken).ConfigureAwait(false);
             var disposeClient_ = false;
             try
             {
@@ -231,7 +239,7 @@ namespace Callebex.Equipamento.Client.HttpClientInject
         /// <exception cref="CallebexLockedException">Indica que a operação não será realizada pois apresenta ao menos uma inconsitencia. Verifique as exceptions informadas na lista de resultados</exception>
         public virtual async System.Threading.Tasks.Task<System.Collections.Generic.ICollection<ImpressaoPendenteResumidoResponse>> PendentesAsync(System.Guid empresaId, System.Guid equipamentoId, object domain, System.Threading.CancellationToken cancellationToken)
         {
-            var client_ = _httpClient;
+            var client_ = _httpClient ?? await CreateHttpClientAsync(cancellationToken).ConfigureAwait(false);
             var disposeClient_ = false;
             try
             {
@@ -420,7 +428,7 @@ namespace Callebex.Equipamento.Client.HttpClientInject
         /// <exception cref="CallebexLockedException">Indica que a operação não será realizada pois apresenta ao menos uma inconsitencia. Verifique as exceptions informadas na lista de resultados</exception>
         public virtual async System.Threading.Tasks.Task<System.Collections.Generic.ICollection<ImpressaoResumoResponse>> ResumoPendentesAsync(System.Guid empresaId, object domain, System.Threading.CancellationToken cancellationToken)
         {
-            var client_ = _httpClient;
+            var client_ = _httpClient ?? await CreateHttpClientAsync(cancellationToken).ConfigureAwait(false);
             var disposeClient_ = false;
             try
             {
@@ -606,7 +614,7 @@ namespace Callebex.Equipamento.Client.HttpClientInject
         /// <exception cref="CallebexLockedException">Indica que a operação não será realizada pois apresenta ao menos uma inconsitencia. Verifique as exceptions informadas na lista de resultados</exception>
         public virtual async System.Threading.Tasks.Task<ImpressaoResponse> ImpressaoGetAsync(System.Guid empresaId, System.Guid id, object domain, System.Threading.CancellationToken cancellationToken)
         {
-            var client_ = _httpClient;
+            var client_ = _httpClient ?? await CreateHttpClientAsync(cancellationToken).ConfigureAwait(false);
             var disposeClient_ = false;
             try
             {
@@ -787,7 +795,7 @@ namespace Callebex.Equipamento.Client.HttpClientInject
         /// <exception cref="CallebexLockedException">Indica que a operação não será realizada pois apresenta ao menos uma inconsitencia. Verifique as exceptions informadas na lista de resultados</exception>
         public virtual async System.Threading.Tasks.Task ImpressaoDeleteAsync(System.Guid empresaId, System.Guid id, object domain, System.Threading.CancellationToken cancellationToken)
         {
-            var client_ = _httpClient;
+            var client_ = _httpClient ?? await CreateHttpClientAsync(cancellationToken).ConfigureAwait(false);
             var disposeClient_ = false;
             try
             {

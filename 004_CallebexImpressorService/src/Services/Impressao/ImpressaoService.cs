@@ -104,7 +104,7 @@ namespace Callebex.Impressor.Service.Services.Impressao
 
         public async Task<ImpressaoStatusResponse> Get(Guid id)
         {
-            var x = await repository.ImpressaoStatus.Include(s=>s.Impressao).ThenInclude(s=>s.Equipamento).FirstOrDefaultAsync(s => s.Id == id);
+            var x = await repository.ImpressaoStatus.Include(s=>s.Impressao).ThenInclude(s=>s.Equipamento).FirstOrDefaultAsync(s => s.ImpressaoId == id);
             if (x == null)
             {
                 return null!;
@@ -136,7 +136,7 @@ namespace Callebex.Impressor.Service.Services.Impressao
             try
             {
                 await new ImpressaoClient(await HttpClientGenerator.GetEquipamentoClient(provider, ret.EmpresaId))
-                    .ImpressaoDeleteAsync(ret.EmpresaId, ret.Id, "portal.printdesk.example");
+                    .ImpressaoDeleteAsync(ret.EmpresaId, ret.ImpressaoId, "portal.printdesk.example");
             }
             catch
             { }

@@ -2,7 +2,6 @@ using AutoMapper;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Logging;
 using Callebex.Equipamento.Client;
-using Callebex.Equipamento.Client.HttpClientInject;
 using Callebex.Impressor.Data.Contexts;
 using Callebex.Impressor.Domain.Entity;
 using Callebex.Impressor.Domain.Helper;
