@@ -104,11 +104,11 @@ public class Repository
     /// Salva todas as alterações Pendentes
     /// </summary>
     /// <returns></returns>
-    public Task<int> SaveChanges()
+    public async Task<int> SaveChanges()
     {
         try
         {
-            return Context.SaveChangesAsync();
+            return await Context.SaveChangesAsync();
         }
         catch (DbUpdateException e)
         {
@@ -275,18 +275,19 @@ public class Repository
         Expression<Func<T, TResult>> selector, Expression<Func<T, TKey>> order,
         TipoOrderBy tipoOrder = TipoOrderBy.Asc, int? page = null, int? pageSize = null) where T : EntityIdModel
     {
-        var oquery = await Pagination(page, pageSize, Context.Set<T>().Where(where));
-
+        // Ordered before paging, so the page is cut from the ordered rows.
+        var query = Context.Set<T>().Where(where);
         switch (tipoOrder)
         {
             case TipoOrderBy.Asc:
-                oquery.query = oquery.query.OrderBy(order);
+                query = query.OrderBy(order);
                 break;
 
             case TipoOrderBy.Desc:
-                oquery.query = oquery.query.OrderByDescending(order);
+                query = query.OrderByDescending(order);
                 break;
         }
+        var oquery = await Pagination(page, pageSize, query);
 
         var retorno = await oquery.query.Select(selector).ToListAsync();
 
@@ -336,18 +337,18 @@ public class Repository
         Expression<Func<T, TResult>> selector, Expression<Func<T, TProperty>> order, TipoOrderBy tipoOrder = TipoOrderBy.Asc, int? page = null, int? pageSize = null,
         params Expression<Func<T, object>>[] include) where T : EntityIdModel
     {
-        var query = await Pagination(page, pageSize, WhereComJoin(where, include));
-
+        var consulta = WhereComJoin(where, include);
         switch (tipoOrder)
         {
             case TipoOrderBy.Asc:
-                query.query = query.query.OrderBy(order);
+                consulta = consulta.OrderBy(order);
                 break;
 
             case TipoOrderBy.Desc:
-                query.query = query.query.OrderByDescending(order);
+                consulta = consulta.OrderByDescending(order);
                 break;
         }
+        var query = await Pagination(page, pageSize, consulta);
 
         var retorno =
             await query.query.Select(selector).ToListAsync(); 
