@@ -24,8 +24,11 @@ public class ContextoTeste : CallebexContext
 {
     public ContextoTeste(DbContextOptions options, Guid usuarioId) : base(options, usuarioId) { }
     public DbSet<ProdutoTeste> Produtos { get; set; }
-    protected override void OnModelCreating(ModelBuilder modelBuilder) =>
+    protected override void OnModelCreating(ModelBuilder modelBuilder)
+    {
         modelBuilder.Entity<ProdutoTeste>().HasIndex(x => x.Nome).IsUnique();
+        modelBuilder.Entity<ProdutoTeste>().Property(x => x.Nome).HasMaxLength(50);
+    }
 }
 
 public sealed class EFRepositoryTests : IDisposable
