@@ -59,6 +59,10 @@ namespace Callebex.Tools.Bus
     /// </summary>
     public abstract class ICallebexNotification : INotification
     {
+        public ICallebexNotification()
+        {
+        }
+
         public ICallebexNotification(CallebexAuthSession session)
         {
             Session = session;

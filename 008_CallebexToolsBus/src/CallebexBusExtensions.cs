@@ -1,13 +1,12 @@
 using EasyNetQ;
-using EasyNetQ.DI;
 using MediatR;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
-using Newtonsoft.Json;
+using System.Text.Json;
+using System.Text.Json.Serialization;
 using Callebex.Shared.Tool.Auth;
-using ReferenceLoopHandling = Newtonsoft.Json.ReferenceLoopHandling;
 
 namespace Callebex.Tools.Bus
 {
@@ -47,36 +46,29 @@ namespace Callebex.Tools.Bus
                 }
                 #endregion
 
-                ConnectionConfiguration factory = new ConnectionConfiguration
-                {
-                    UserName = parametrosConexao.UserName,
-                    Password = parametrosConexao.Password,
-                    VirtualHost = parametrosConexao.VirtualHost ?? "/",
-                    Hosts = new HostConfiguration[] { new HostConfiguration { Host = parametrosConexao.ServerName, Port = parametrosConexao.Port } },
-                    Port = parametrosConexao.Port
-                };
-
-                // The TLS server name is set to the host so certificate validation matches the
-                // configured server.
-                if (parametrosConexao.Ssl)
-                {
-                    factory.Ssl.ServerName = parametrosConexao.ServerName;
-                    factory.Ssl.Enabled = true;
-                }
-
                 // The EasyNetQ bus is built lazily on first resolution and shared as a singleton;
                 // the scoped CallebexRabbitBus reuses it.
-                services.AddSingleton<IBus>(_ =>
+                services.AddEasyNetQ(factory =>
                 {
-                    return RabbitHutch.CreateBus(factory, serviceRegister =>
+                    factory.UserName = parametrosConexao.UserName;
+                    factory.Password = parametrosConexao.Password;
+                    factory.VirtualHost = parametrosConexao.VirtualHost ?? "/";
+                    factory.Hosts = new HostConfiguration[] { new HostConfiguration(parametrosConexao.ServerName, parametrosConexao.Port) };
+                    factory.Port = parametrosConexao.Port;
+
+                    // The TLS server name is set to the host so certificate validation matches the
+                    // configured server.
+                    if (parametrosConexao.Ssl)
                     {
-                        // Reference loops are ignored so messages holding cyclic objects, for
-                        // example inside the session, still serialize.
-                        serviceRegister.Register<ISerializer>(serviceProvider => new EasyNetQ.JsonSerializer(new JsonSerializerSettings
-                        {
-                            ReferenceLoopHandling = ReferenceLoopHandling.Ignore
-                        }));
-                    });
+                        factory.Ssl.ServerName = parametrosConexao.ServerName;
+                        factory.Ssl.Enabled = true;
+                    }
+                })
+                // Reference loops are ignored so messages holding cyclic objects, for
+                // example inside the session, still serialize.
+                .UseSystemTextJson(new JsonSerializerOptions
+                {
+                    ReferenceHandler = ReferenceHandler.IgnoreCycles
                 });
             }
             else
@@ -109,7 +101,7 @@ namespace Callebex.Tools.Bus
             // workers.
             for (int i = 0; i < maxProcessosSimultaneos; i++)
             {
-                bus.PubSub.Subscribe(subscriptionId, ProcessarMsg<T>(subscriptionId, app, bus), ConfiguracaoSubscribe<T>(subscriptionId, withPrefetchCount, queueName, topic));
+                bus.PubSub.SubscribeAsync(subscriptionId, ProcessarMsg<T>(subscriptionId, app, bus), ConfiguracaoSubscribe<T>(subscriptionId, withPrefetchCount, queueName, topic)).GetAwaiter().GetResult();
             }
         }
 
@@ -131,7 +123,7 @@ namespace Callebex.Tools.Bus
 
             for (int i = 0; i < maxProcessosSimultaneos; i++)
             {
-                bus.PubSub.Subscribe(subscriptionId, ProcessarMsg<T>(subscriptionId, app, bus, typeof(THandler)), ConfiguracaoSubscribe<T>(subscriptionId, withPrefetchCount, queueName, topic));
+                bus.PubSub.SubscribeAsync(subscriptionId, ProcessarMsg<T>(subscriptionId, app, bus, typeof(THandler)), ConfiguracaoSubscribe<T>(subscriptionId, withPrefetchCount, queueName, topic)).GetAwaiter().GetResult();
             }
         }
 
@@ -181,18 +173,19 @@ namespace Callebex.Tools.Bus
 
             // Resgata o EasyNetQ registrado para encapsular a consulta
             var bus = app.ApplicationServices.GetRequiredService<IBus>();
+            var conventions = app.ApplicationServices.GetRequiredService<IConventions>();
 
             try
             {
                 // Realiza a consulta
-                bus.Advanced.Conventions.TopicNamingConvention(typeof(T));
+                conventions.TopicNamingConvention(typeof(T));
                 // The exchange and queue are declared and bound, then unbound at once; any failure
                 // is swallowed so subscribing still goes ahead.
-                var exchange = new EasyNetQ.Topology.Exchange(bus.Advanced.Conventions.ExchangeNamingConvention(typeof(T)), "direct", true, false, null);
-                var queue = new EasyNetQ.Topology.Queue(bus.Advanced.Conventions.QueueNamingConvention(typeof(T), subscriptionId), false, false, false, null);
+                var exchange = new EasyNetQ.Topology.Exchange(conventions.ExchangeNamingConvention(typeof(T)), "direct", true, false, null);
+                var queue = new EasyNetQ.Topology.Queue(conventions.QueueNamingConvention(typeof(T), subscriptionId), false, false, false, null);
 
-                var binding = bus.Advanced.Bind(exchange, queue, "#");
-                bus.Advanced.Unbind(binding);
+                var binding = bus.Advanced.BindAsync(exchange, queue, "#", CancellationToken.None).GetAwaiter().GetResult();
+                bus.Advanced.UnbindAsync(binding, CancellationToken.None).GetAwaiter().GetResult();
 
                 // ++ Positival(Quando chega aqui, significa que o RabbitMQ fechou a conexão) || -- Negativo(Quando chega aqui, é porque a fila NÃO existe)
             }
@@ -248,7 +241,7 @@ namespace Callebex.Tools.Bus
             {
                 // Runs in finally so the message is always requeued, even if logging throws; a
                 // message that keeps failing is retried every 30 seconds with no upper limit.
-                bus.Scheduler.FuturePublish(message, TimeSpan.FromSeconds(30), $"{subscriptionId}_{typeof(T).Name}");
+                bus.Scheduler.FuturePublishAsync(message, TimeSpan.FromSeconds(30), x => x.WithTopic($"{subscriptionId}_{typeof(T).Name}"), CancellationToken.None).GetAwaiter().GetResult();
             }
         }
 
@@ -260,7 +253,7 @@ namespace Callebex.Tools.Bus
 
             // One responder per request type; the handler is resolved from the root provider, not
             // from a per-request scope.
-            bus.Rpc.RespondAsync<TRequest, TResponse>(request => ProcessarRequest<TRequest, TResponse>(app, request));
+            bus.Rpc.RespondAsync<TRequest, TResponse>(request => ProcessarRequest<TRequest, TResponse>(app, request), CancellationToken.None).GetAwaiter().GetResult();
         }
 
         private static async Task<TResponse> ProcessarRequest<TRequest, TResponse>(IApplicationBuilder app, TRequest request)

@@ -83,7 +83,7 @@ namespace Callebex.Tools.Bus
             }
         }
 
-        public async Task Request<TRequest, TResponse>(TRequest request, Action<IRequestConfiguration>? configure = null, CancellationToken cancellationToken = default)
+        public async Task<TResponse> Request<TRequest, TResponse>(TRequest request, Action<IRequestConfiguration>? configure = null, CancellationToken cancellationToken = default)
             where TRequest : IRequest<TResponse>
         {
             int qtdTentativas = 0;
@@ -92,7 +92,7 @@ namespace Callebex.Tools.Bus
             {
                 try
                 {
-                    break;
+                    return await m_BusRabbit.Rpc.RequestAsync<TRequest, TResponse>(request, configure ?? (_ => { }), cancellationToken).ConfigureAwait(false);
                 }
                 catch
                 {
