@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 
 #endregion
 
-namespace Callebex.Shared.Model.API.Shared;
+namespace Callebex.Shared.Base.Paginacao;
 
 /// <summary>
 /// Base for paged responses, with subclasses fixing T. The JSON keys are set explicitly, so

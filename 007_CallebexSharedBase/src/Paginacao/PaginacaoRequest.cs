@@ -1,4 +1,4 @@
-namespace Callebex.Shared.Model.API.Shared;
+namespace Callebex.Shared.Base.Paginacao;
 
 public class PaginacaoRequest
 {
