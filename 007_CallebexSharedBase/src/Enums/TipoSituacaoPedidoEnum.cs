@@ -1,0 +1,9 @@
+namespace Callebex.Shared.Base.Enums;
+
+/// <summary>
+/// The automation state of an order. No member is named by the code; the stored number is
+/// carried as is.
+/// </summary>
+public enum TipoSituacaoPedidoEnum
+{
+}
