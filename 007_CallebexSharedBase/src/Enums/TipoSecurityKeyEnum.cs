@@ -1,0 +1,8 @@
+namespace Callebex.Shared.Base.Enums;
+
+/// <summary>
+/// The kind of a security key. No member is named by the code; the stored number is carried as is.
+/// </summary>
+public enum TipoSecurityKeyEnum
+{
+}
