@@ -1,5 +1,4 @@
 using System;
-using Callebex.Shared.Model.API.Master.Sistema.V1;
 
 namespace Callebex.Shared.Model.API.Master.Contrato;
 

@@ -1,5 +1,4 @@
 using System;
-using Callebex.Shared.Model.API.Master.Autenticacao.Models;
 
 namespace Callebex.Shared.Model.API.Master.Autenticacao.V3;
 

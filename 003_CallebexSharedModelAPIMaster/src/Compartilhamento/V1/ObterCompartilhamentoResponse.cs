@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Reflection.Metadata.Ecma335;
 using Callebex.Shared.Base.Models.Entidades;
-using Callebex.Shared.Base.Models.Entidades.Master;
-using Callebex.Shared.Base.Models.Entidades.Master.SecurityKey;
 
 namespace Callebex.Shared.Model.API.Master.Compartilhamento.V1;
 
