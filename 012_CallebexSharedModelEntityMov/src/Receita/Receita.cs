@@ -1,4 +1,5 @@
 using System;
+using Callebex.Shared.Model.Entity.ReceitasMedicas;
 
 namespace Callebex.Shared.Model.Entity.Mov.Receita;
 

@@ -1,0 +1,9 @@
+namespace Callebex.Shared.Base.Enums;
+
+/// <summary>
+/// The card brand of a card payment (NFe tBand). No member is named by the code; the stored
+/// number is carried as is.
+/// </summary>
+public enum BandEnum
+{
+}

@@ -1,0 +1,9 @@
+namespace Callebex.Shared.Base.Enums;
+
+/// <summary>
+/// The kind of a movement's operation. No member is named by the code; the stored number is
+/// carried as is.
+/// </summary>
+public enum IndOperacaoEnum
+{
+}

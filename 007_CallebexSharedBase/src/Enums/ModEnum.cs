@@ -1,0 +1,9 @@
+namespace Callebex.Shared.Base.Enums;
+
+/// <summary>
+/// The model of a fiscal document (NFe mod).
+/// </summary>
+public enum ModEnum
+{
+    NFCe
+}

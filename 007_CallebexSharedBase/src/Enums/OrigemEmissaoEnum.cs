@@ -1,0 +1,9 @@
+namespace Callebex.Shared.Base.Enums;
+
+/// <summary>
+/// Where a movement was issued from. No member is named by the code; the stored number is
+/// carried as is.
+/// </summary>
+public enum OrigemEmissaoEnum
+{
+}

@@ -1,0 +1,9 @@
+namespace Callebex.Shared.Base.Enums;
+
+/// <summary>
+/// The process that issued an invoice (NFe procEmi). No member is named by the code; the stored
+/// number is carried as is.
+/// </summary>
+public enum ProcEmiEnum
+{
+}

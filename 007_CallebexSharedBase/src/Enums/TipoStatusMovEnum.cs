@@ -1,0 +1,8 @@
+namespace Callebex.Shared.Base.Enums;
+
+/// <summary>
+/// The state of a movement. No member is named by the code; the stored number is carried as is.
+/// </summary>
+public enum TipoStatusMovEnum
+{
+}
