@@ -5,5 +5,5 @@ namespace Callebex.Shared.Base.Enums;
 /// </summary>
 public enum ModEnum
 {
-    NFCe
+    NFCe = 65
 }

@@ -1,7 +1,7 @@
 namespace Callebex.Shared.Base.Enums;
 
 /// <summary>
-/// How an invoice was issued, normal or contingency (NFe tpEmis). No member is named by the
+/// The issuing mode of an invoice (NFe tpEmis: normal or a contingency). No member is named by the
 /// code; the stored number is carried as is.
 /// </summary>
 public enum TipoEmisEnum

@@ -1,7 +1,7 @@
 namespace Callebex.Shared.Base.Enums;
 
 /// <summary>
-/// Whether an invoice is an entry or an exit (NFe tpNF). No member is named by the code; the
+/// The direction of an invoice (NFe tpNF: entry or exit). No member is named by the code; the
 /// stored number is carried as is.
 /// </summary>
 public enum TipoNFEnum

@@ -1,7 +1,7 @@
 namespace Callebex.Shared.Base.Enums;
 
 /// <summary>
-/// The state of a payment.
+/// The state of a payment; Aberto is the default of a new one.
 /// </summary>
 public enum TipoStatusPagamentoEnum
 {
