@@ -27,6 +27,7 @@ namespace Callebex.IOT
             // Both the receiver and the facade depend on this single instance, so every caller
             // shares one registry manager, one service client and one listener list.
             services.AddSingleton<IImplementationIOT, IOTAzure>();
+            services.AddHostedService(sp => (IOTAzure)sp.GetRequiredService<IImplementationIOT>());
             services.AddSingleton<ICallebexIOTReciver, CallebexReceiveIOT>();
             services.AddSingleton<ICallebexIOT, CallebexIOT>();
         }
