@@ -70,7 +70,7 @@ namespace Callebex.Shared.Tool.Auth
                     {
                         CallebexAuthSession.EmpresaId = Converte.ToGuid(httpContextAccessor.HttpContext.Request.RouteValues["empresaId"]);
 
-                        if (!CallebexAuthSession.TokenContent.Empresas.Any(x => x.Id == CallebexAuthSession.EmpresaId))
+                        if (CallebexAuthSession.TokenContent?.Empresas?.Any(x => x.Id == CallebexAuthSession.EmpresaId) != true)
                         {
                             throw new CallebexForbiddenException("Você não possui permissão para a empresa requisitada.");
                         }

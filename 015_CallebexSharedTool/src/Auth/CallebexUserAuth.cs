@@ -2,6 +2,8 @@ using Microsoft.AspNetCore.Http;
 using System;
 using System.Security.Claims;
 using Callebex.Tools.Core.CallebexException;
+using Callebex.Shared.Tool.Token.Model;
+using Newtonsoft.Json;
 
 namespace Callebex.Shared.Tool.Auth
 {
@@ -79,9 +81,9 @@ namespace Callebex.Shared.Tool.Auth
             {
                 return Guid.Empty;
             }
-            // A missing claim yields null, and Guid.Parse then throws.
-            var parse = _accessor.HttpContext.User.FindFirst("ContratoId")?.Value;
-            return Guid.Parse(parse);
+            // The contract travels in the "licenca" claim (see CallebexToken); a missing claim throws.
+            var licenca = _accessor.HttpContext.User.FindFirst("licenca")?.Value;
+            return JsonConvert.DeserializeObject<CallebexJWTContentLicenca>(licenca).ContratoId;
         }
     }
 }

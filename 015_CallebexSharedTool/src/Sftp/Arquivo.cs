@@ -13,6 +13,15 @@ namespace Callebex.Shared.Tool.Sftp
     public class Arquivo
     {
         /// <summary>
+        /// The host may carry the port as "host:porta"; without it the port is 22.
+        /// </summary>
+        private static SftpClient Cliente(string host, string usuario, string senha)
+        {
+            var partes = host.Split(':');
+            return partes.Length == 2 ? new SftpClient(partes[0], int.Parse(partes[1]), usuario, senha) : new SftpClient(host, usuario, senha);
+        }
+
+        /// <summary>
         /// True only for a bare file name. "a.txt" passes, while "", "sub/a.txt", "../a.txt" and
         /// rooted paths fail, so a remote name cannot add directories to the local path.
         /// </summary>
@@ -36,7 +45,7 @@ namespace Callebex.Shared.Tool.Sftp
             try
             {
                 // Conectar o Servidor.  
-                using (var sftp = new SftpClient(host, usuario, senha))
+                using (var sftp = Cliente(host, usuario, senha))
                 {
                     sftp.Connect();
 
@@ -88,7 +97,7 @@ namespace Callebex.Shared.Tool.Sftp
             try
             {
                 // Conectar o Servidor.  
-                using (var sftp = new SftpClient(host, usuario, senha))
+                using (var sftp = Cliente(host, usuario, senha))
                 {
                     sftp.Connect();
 
@@ -99,7 +108,7 @@ namespace Callebex.Shared.Tool.Sftp
                         string name = System.IO.Path.GetFileName(file);
                         if (!name.StartsWith("."))
                         {
-                            if (System.IO.File.Exists(diretorioRemoto + name))
+                            if (sftp.Exists(diretorioRemoto + name))
                             {
                                 retorno++;
                             }
@@ -138,7 +147,7 @@ namespace Callebex.Shared.Tool.Sftp
             try
             {
                 // Conectar o Servidor.  
-                using (var sftp = new SftpClient(host, usuario, senha))
+                using (var sftp = Cliente(host, usuario, senha))
                 {
                     sftp.Connect();
 
@@ -178,11 +187,11 @@ namespace Callebex.Shared.Tool.Sftp
             try
             {
                 // Conectar o Servidor.  
-                using (var sftp = new SftpClient(host, usuario, senha))
+                using (var sftp = Cliente(host, usuario, senha))
                 {
                     sftp.Connect();
                     // Baixar Arquivo do Servidor.  
-                    using (var file = System.IO.File.OpenWrite(diretorioLocal + arquivo))
+                    using (var file = System.IO.File.Create(diretorioLocal + arquivo))
                     {
                         sftp.DownloadFile(diretorioRemoto + arquivo, file);
                     }
@@ -209,7 +218,7 @@ namespace Callebex.Shared.Tool.Sftp
             try
             {
                 // Conectar o Servidor.  
-                using (var sftp = new SftpClient(host, usuario, senha))
+                using (var sftp = Cliente(host, usuario, senha))
                 {
                     sftp.Connect();
                     // Fazer Upload do arquivo  
@@ -239,7 +248,7 @@ namespace Callebex.Shared.Tool.Sftp
             try
             {
                 // Conectar o Servidor.  
-                using (var sftp = new SftpClient(host, usuario, senha))
+                using (var sftp = Cliente(host, usuario, senha))
                 {
                     sftp.Connect();
                     // Deltar arquivo  
@@ -268,7 +277,7 @@ namespace Callebex.Shared.Tool.Sftp
             try
             {
                 // Conectar o Servidor.  
-                using (var sftp = new SftpClient(host, usuario, senha))
+                using (var sftp = Cliente(host, usuario, senha))
                 {
                     sftp.Connect();
                     // Ler arquivo  

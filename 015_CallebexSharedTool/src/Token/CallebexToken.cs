@@ -172,7 +172,7 @@ namespace Callebex.Shared.Tool.Token
 
             var JWTToken = new CallebexJWTToken
             {
-                ExpiresIn = (long)dataExpiracao.TimeOfDay.TotalSeconds,
+                ExpiresIn = (long)(dataExpiracao - DateTime.Now).TotalSeconds,
                 AccessToken = tokenObj
             };
 
