@@ -56,6 +56,15 @@ public class ImpressaoToolTests
     }
 
     [Fact]
+    public void Traduz_alinha_blocos_pelo_lado_e_centra_lado_desconhecido()
+    {
+        var tradutor = new TradutorImpressao("ESCPOS");
+        Assert.Equal(Bytes(27, 64) + "---ab|-ab-|" + Bytes(10),
+            tradutor.Traduz("<alinha lado=\"DIREITA\" tamanho=\"5\" caracter=\"-\">ab</alinha>|<alinha lado=\"meio\" tamanho=\"5\" caracter=\"-\">ab</alinha>|"));
+        Assert.Equal(" ", tradutor.Traduz(" "));
+    }
+
+    [Fact]
     public void Traduz_recusa_modelo_desconhecido()
     {
         var erro = Assert.Throws<NotImplementedException>(() => new TradutorImpressao("Modelo Inexistente"));
