@@ -5,6 +5,8 @@ using Callebex.Shared.Tool.Auth;
 using Callebex.Shared.Tool.Cache;
 using Callebex.Shared.Tool.Certificate;
 using Callebex.Shared.Tool.Token;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using Callebex.Tools.Core.CallebexException;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Builder;
@@ -13,6 +15,7 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
 using static Callebex.Shared.Tool.Cache.CallebexCacheSettingsAttribute;
 
 namespace Callebex.Tests;
@@ -27,12 +30,16 @@ public static class SharedToolHost
     public const string Segredo = "segredo-de-teste-com-pelo-menos-32-bytes";
     static readonly Lazy<Task<HttpClient>> cliente = new(Iniciar);
 
+    /// <summary>The revocation list the app serves at crl/teste.crl, for the certificate tests' CA.</summary>
+    public static byte[] Crl;
+
     public static Task<HttpClient> Cliente() => cliente.Value;
 
     static async Task<HttpClient> Iniciar()
     {
         var builder = WebApplication.CreateBuilder();
         builder.WebHost.UseUrls("http://127.0.0.1:0");
+        builder.Logging.ClearProviders();
         builder.Configuration.AddInMemoryCollection(new Dictionary<string, string>
         {
             ["TokenSecret"] = Segredo,
@@ -57,6 +64,7 @@ public static class SharedToolHost
         app.UseMiddleware<CallebexCertificateMiddleware>();
         app.UseMiddleware<CallebexCacheMiddleware>();
         app.MapControllers();
+        app.MapGet("crl/teste.crl", () => Results.Bytes(Crl, "application/pkix-crl"));
         await app.StartAsync();
         return new HttpClient { BaseAddress = new Uri(app.Urls.First()) };
     }
@@ -204,5 +212,80 @@ public class SharedToolHttpTests
 
         await cache.RemoveAsync(chave);
         Assert.Null(await cache.FindAsync<List<int>>(chave));
+    }
+}
+
+/// <summary>
+/// A CA made for each test is trusted in the current user's root store while the test runs, and
+/// its revocation list is served by the test app, so the leaf's chain builds on this machine.
+/// </summary>
+public class SharedToolCertificadoTests : IDisposable
+{
+    readonly X509Certificate2 ca;
+    readonly X509Store raizes = new(StoreName.Root, StoreLocation.CurrentUser);
+
+    public SharedToolCertificadoTests()
+    {
+        var pedido = new CertificateRequest($"CN=Callebex Teste CA {Guid.NewGuid():N}", RSA.Create(2048), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+        pedido.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
+        pedido.CertificateExtensions.Add(new X509KeyUsageExtension(X509KeyUsageFlags.KeyCertSign | X509KeyUsageFlags.CrlSign, true));
+        pedido.CertificateExtensions.Add(new X509SubjectKeyIdentifierExtension(pedido.PublicKey, false));
+        ca = pedido.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1));
+        SharedToolHost.Crl = new CertificateRevocationListBuilder().Build(ca, 1, DateTimeOffset.Now.AddDays(1), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+        raizes.Open(OpenFlags.ReadWrite);
+        raizes.Add(X509CertificateLoader.LoadCertificate(ca.RawData));
+    }
+
+    public void Dispose()
+    {
+        raizes.Remove(X509CertificateLoader.LoadCertificate(ca.RawData));
+        raizes.Dispose();
+    }
+
+    async Task<(X509Certificate2 certificado, RSA chave)> Certificado(bool daCa)
+    {
+        var chave = RSA.Create(2048);
+        var pedido = new CertificateRequest("CN=EMPRESA TESTE:12345678000199", chave, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+        pedido.CertificateExtensions.Add(CertificateRevocationListBuilder.BuildCrlDistributionPointExtension(new[] { new Uri((await SharedToolHost.Cliente()).BaseAddress, "crl/teste.crl").ToString() }));
+        var certificado = daCa
+            ? pedido.Create(ca, DateTimeOffset.Now.AddHours(-1), DateTimeOffset.Now.AddHours(12), Guid.NewGuid().ToByteArray())
+            : pedido.CreateSelfSigned(DateTimeOffset.Now.AddHours(-1), DateTimeOffset.Now.AddHours(12));
+        return (certificado, chave);
+    }
+
+    static Task<(HttpResponseMessage resposta, string corpo)> Enviar(X509Certificate2 certificado, string id, string assinatura) =>
+        SharedToolHost.Enviar(HttpMethod.Get, "api/assinado", h =>
+        {
+            h.Add("Certificate-Request-Id", id);
+            h.Add("Certificate-Request-Signature", assinatura);
+            h.Add("Certificate-Raw", Convert.ToBase64String(certificado.RawData));
+        });
+
+    static string Assinar(RSA chave, string id) => Convert.ToBase64String(chave.SignData(System.Text.Encoding.UTF8.GetBytes(id), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1));
+
+    [Fact]
+    public async Task Certificado_de_cadeia_confiavel_com_assinatura_certa_passa()
+    {
+        var (certificado, chave) = await Certificado(daCa: true);
+
+        var (resposta, corpo) = await Enviar(certificado, "pedido-1", Assinar(chave, "pedido-1"));
+
+        Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
+        Assert.Equal("ok", corpo);
+    }
+
+    [Fact]
+    public async Task Certificado_recusa_sem_cabecalhos_cadeia_nao_confiavel_e_assinatura_errada()
+    {
+        var (resposta, corpo) = await SharedToolHost.Enviar(HttpMethod.Get, "api/assinado");
+        Assert.Equal((HttpStatusCode)417, resposta.StatusCode);
+        Assert.Contains("Certificate-Request-Id", corpo);
+
+        var (proprio, chavePropria) = await Certificado(daCa: false);
+        Assert.Contains("não é confiável", (await Enviar(proprio, "pedido-1", Assinar(chavePropria, "pedido-1"))).corpo);
+
+        var (certificado, chave) = await Certificado(daCa: true);
+        Assert.Contains("Assinatura", (await Enviar(certificado, "pedido-1", Assinar(chave, "pedido-2"))).corpo);
+        Assert.Contains("Erro ao validar", (await Enviar(certificado, "pedido-1", "nao-e-base64")).corpo);
     }
 }
