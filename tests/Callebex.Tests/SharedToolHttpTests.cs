@@ -37,7 +37,7 @@ public static class SharedToolHost
 
     static async Task<HttpClient> Iniciar()
     {
-        var builder = WebApplication.CreateBuilder();
+        var builder = WebApplication.CreateBuilder(new WebApplicationOptions { EnvironmentName = "Development" });
         builder.WebHost.UseUrls("http://127.0.0.1:0");
         builder.Logging.ClearProviders();
         builder.Configuration.AddInMemoryCollection(new Dictionary<string, string>
@@ -167,6 +167,7 @@ public class SharedToolHttpTests
 
         var (primeira, corpo) = await SharedToolHost.Enviar(HttpMethod.Get, caminho);
         Assert.Equal("true", primeira.Headers.GetValues("T1-CACHE-SAVED").Single());
+        Assert.Equal(caminho.Replace("api/itens/", "teste-itens-"), primeira.Headers.GetValues("T1-CACHE-PATH").Single());
         var (segunda, doCache) = await SharedToolHost.Enviar(HttpMethod.Get, caminho);
         Assert.Equal("true", segunda.Headers.GetValues("T1-FROM-CACHE").Single());
         Assert.Equal(corpo, doCache);

@@ -8,9 +8,10 @@ namespace Callebex.Shared.Tool.Cache
     {
         public static IServiceCollection AddCallebexCache(this IServiceCollection services)
         {
+            // Singletons: CallebexCacheMiddleware, itself a singleton, takes ICallebexCache.
             return services
-                    .AddScoped<ICallebexCache, CallebexCache>()
-                    .AddScoped<IRedisMemory, RedisMemory>()
+                    .AddSingleton<ICallebexCache, CallebexCache>()
+                    .AddSingleton<IRedisMemory, RedisMemory>()
                     .AddSingleton<IConnectionMultiplexer>(sp => ConnectionMultiplexer.Connect(sp.GetRequiredService<IConfiguration>().GetConnectionString("Redis")));
         }
     }
