@@ -1,5 +1,5 @@
 using Callebex.Shared.Model.API.Shared;
-using Callebex.Tools.Core.Extension;
+using Callebex.Tools.Core.Extensions;
 
 namespace Callebex.Shared.Model.API.Faturas.V1
 {
