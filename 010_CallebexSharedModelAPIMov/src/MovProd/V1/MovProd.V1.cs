@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Callebex.Shared.Base.Enums;
 using Callebex.Shared.Base.Paginacao;
-using Callebex.Shared.Model.API.Produto.Produto.V1;
 using Callebex.Tools.Core.Attributes;
 
 namespace Callebex.Shared.Model.API.Mov.MovProd.V1

@@ -1,7 +1,4 @@
 using Callebex.Shared.Base.Enums;
-using Callebex.Shared.Base.Models.DTO.API.V1;
-using Callebex.Shared.Model.API.Estq.V1;
-using Callebex.Shared.Model.API.Produto.InfAdicProd.V1;
 using Callebex.Tools.Core.Attributes;
 
 namespace Callebex.Shared.Model.API.Mov.MovProd.V1;

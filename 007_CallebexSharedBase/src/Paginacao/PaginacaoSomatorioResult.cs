@@ -1,7 +1,6 @@
 using System.Collections.Generic;
-using Callebex.Shared.Model.API.Shared;
 
-namespace Callebex.Licenciamento.Models.Models
+namespace Callebex.Shared.Base.Paginacao
 {
     /// <summary>
     /// Paged result that also carries named totals, such as value sums, over the filtered set.
