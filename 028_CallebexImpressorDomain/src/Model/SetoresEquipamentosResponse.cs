@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using TCallebex.Shared.Model.API.Setores.V2.Setor;
+using Callebex.Shared.Model.API.Setores.V2.Setor;
 using Callebex.Shared.Model.API.Setores.V2.Salao;
 
 namespace Callebex.Impressor.Domain.Model

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Callebex.Shared.Base.Entity;
 
 namespace Callebex.Shared.Model.API.Termo.V2;
 

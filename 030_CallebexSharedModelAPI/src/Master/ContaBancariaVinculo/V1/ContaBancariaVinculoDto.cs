@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Callebex.Shared.Base.Abstractions;
 namespace Callebex.Shared.Model.API.Master.ContaBancariaVinculo.V1;
 
 /// <summary>

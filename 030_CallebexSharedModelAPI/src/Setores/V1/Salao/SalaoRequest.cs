@@ -1,6 +1,6 @@
 using System;
 using Callebex.Shared.Base.Models;
-using Callebex.Shared.Model.API.SetorEmpresa.V1;
+using Callebex.Shared.Model.API.Setores.V1.SetorEmpresa;
 
 namespace Callebex.Shared.Model.API.Setores.V1.Salao;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Callebex.Shared.Base.Models;
 using Callebex.Shared.Model.API.Equipamento;
-using Callebex.Shared.Model.API.SetorEmpresa.V1;
+using Callebex.Shared.Model.API.Setores.V1.SetorEmpresa;
 
 namespace Callebex.Shared.Model.API.Setores.V2.Processo;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Callebex.Shared.Model.API.Setores.V2.Salao;
 using Callebex.Shared.Model.API.Setores.V2.Processo;
-using TCallebex.Shared.Model.API.Setores.V2.Setor;
+using Callebex.Shared.Model.API.Setores.V2.Setor;
 
 namespace Callebex.Shared.Model.API.Setores.V2.SetorEmpresa;
 
@@ -11,7 +11,7 @@ public class ProcessoSetorResponse
     public Guid? Id { get; set; }
     public int MinutosDePreparo { get; set; }
     /// <summary>
-    /// SetorDTO resolves to the TCallebex namespace, so this is the V2 shape with ExternalId, not
+    /// SetorDTO is the V2 one (Setores.V2.Setor), the shape with ExternalId, not
     /// the V1 one.
     /// </summary>
     public SetorDTO Setor { get; set; }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Callebex.Shared.Base.Models.Responses;
 using Callebex.Shared.Model.API.Pedidos.V1.Pedido.PedidoPagamento;
 using Callebex.Shared.Model.API.Pedidos.V1.Pedido.PedidoProduto;
 using Callebex.Tools.Core.Attributes;
@@ -38,11 +37,11 @@ namespace Callebex.Shared.Model.API.Pedidos.V1.Pedido.PedidoLocal
         public int? QuantidadePessoas { get; set; }
         public string InformacaoAdicional { get; set; }
         public bool AplicarDescontoEcommerce { get; set; }
-        public Shared.Model.API.Pedidos.V1.Pedido.PedidoCliente.PedidoClienteDTO Cliente { get; set; }
-        public Shared.Model.API.Pedidos.V1.Pedido.PedidoEndereco.PedidoEnderecoDTO EnderecoEntrega { get; set; }
+        public Callebex.Shared.Model.API.Pedidos.V1.Pedido.PedidoCliente.PedidoClienteDTO Cliente { get; set; }
+        public Callebex.Shared.Model.API.Pedidos.V1.Pedido.PedidoEndereco.PedidoEnderecoDTO EnderecoEntrega { get; set; }
         public List<PedidoProdutoRequest> Produtos { get; set; }
         public List<PedidoPagamentoRequest> Pagamentos { get; set; }
-        public Shared.Model.API.Pedidos.V1.Pedido.DadosIntegracao.PedidoDadosIntegracaoDTO DadosIntegracao { get; set; }
+        public Callebex.Shared.Model.API.Pedidos.V1.Pedido.DadosIntegracao.PedidoDadosIntegracaoDTO DadosIntegracao { get; set; }
 
     }
 

@@ -53,10 +53,10 @@ namespace Callebex.Shared.Model.API.Pedidos.V1.Pedido.PedidoLocal
         /// </summary>
         public decimal ValorTotalDescontoEmbutido { get; set; }
         public decimal ValorTotalAcrescimoEmbutido { get; set; }
-        public Shared.Model.API.Pedidos.V1.Pedido.PedidoCliente.PedidoClienteDTO Cliente { get; set; }
+        public Callebex.Shared.Model.API.Pedidos.V1.Pedido.PedidoCliente.PedidoClienteDTO Cliente { get; set; }
         public List<PedidoProdutoResponse> Produtos { get; set; }
-        public Shared.Model.API.Pedidos.V1.Pedido.PedidoEndereco.PedidoEnderecoDTO EnderecoEntrega { get; set; }
-        public Shared.Model.API.Pedidos.V1.Pedido.DadosIntegracao.PedidoDadosIntegracaoDTO DadosIntegracao { get; set; }
+        public Callebex.Shared.Model.API.Pedidos.V1.Pedido.PedidoEndereco.PedidoEnderecoDTO EnderecoEntrega { get; set; }
+        public Callebex.Shared.Model.API.Pedidos.V1.Pedido.DadosIntegracao.PedidoDadosIntegracaoDTO DadosIntegracao { get; set; }
         public List<PedidoPagamentoResponse> Pagamentos { get; set; }
     }
 }

@@ -39,7 +39,7 @@ namespace Callebex.Shared.Model.API.Pedidos.V1.Pedido.PedidoResumido
         /// Written with its full namespace path because the short name would be ambiguous in this
         /// namespace.
         /// </summary>
-        public Shared.Model.API.Pedidos.V1.Pedido.DadosIntegracao.PedidoDadosIntegracaoDTO DadosIntegracao { get; set; }
+        public Callebex.Shared.Model.API.Pedidos.V1.Pedido.DadosIntegracao.PedidoDadosIntegracaoDTO DadosIntegracao { get; set; }
         /// <summary>
         /// OperadorId is a non-nullable Guid, so a missing value arrives as Guid.Empty instead of
         /// null.

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 using Callebex.Shared.Base.Enums;
 using Callebex.Shared.Base.Models;
-using Callebex.Shared.Model.API.Equipamento.VTEF.Parametros.Enum;
 using Callebex.Shared.Model.API.Mov.MovProd.V1;
 using Callebex.Shared.Model.API.ReceitasMedicas.V1;
 

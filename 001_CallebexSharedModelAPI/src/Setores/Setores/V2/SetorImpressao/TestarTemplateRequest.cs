@@ -13,6 +13,6 @@ namespace Callebex.Shared.Model.API.Setores.Setores.V2.SetorImpressao
         /// Column count the template is laid out for; it is taken as given and not checked here.
         /// </summary>
         public int QtdColunas { get; set; }
-        public List<Shared.ImpressaoSetor.Pedido> Pedidos { get; set; }
+        public List<Callebex.Shared.ImpressaoSetor.Pedido> Pedidos { get; set; }
     }
 }

@@ -1,7 +1,7 @@
 using System;
-using Callebex.Shared.Model.API.SetorEmpresa.V1;
+using Callebex.Shared.Model.API.Setores.V1.SetorEmpresa;
 
-namespace TCallebex.Shared.Model.API.Setores.V2.Setor;
+namespace Callebex.Shared.Model.API.Setores.V2.Setor;
 
 /// <summary>
 /// Unlike the V1 SetorDTO, this one carries ExternalId and marks UriImage as nullable.
