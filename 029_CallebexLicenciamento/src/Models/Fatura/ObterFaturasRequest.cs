@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using Callebex.Licenciamento.Shared.Enums;
-using Callebex.Shared.Model.API.Shared;
+using Callebex.Shared.Base.Paginacao;
 using Callebex.Tools.Core.Attributes;
 using Callebex.Tools.Core.Extensions;
 

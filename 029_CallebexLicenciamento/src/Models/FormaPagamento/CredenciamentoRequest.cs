@@ -50,6 +50,13 @@ namespace Callebex.Licenciamento.Models.FormaPagamento
     }
 
     /// <summary>
+    /// Itau Pix setup. No field beyond the Itau account is read or written by the code.
+    /// </summary>
+    public class CredenciamentoItauPixRequest : CredenciamentoItauRequest
+    {
+    }
+
+    /// <summary>
     /// Declares no fields, so a Bradesco request carries only Instituicao.
     /// </summary>
     public class CredenciamentoBradescoRequest : CredenciamentoRequest

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Callebex.Shared.Model.API.Shared;
+using Callebex.Shared.Base.Paginacao;
 
 namespace Callebex.Licenciamento.Models.Models
 {

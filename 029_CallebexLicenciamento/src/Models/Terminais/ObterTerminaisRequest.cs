@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text.Json.Serialization;
 using Callebex.Licenciamento.Shared.Enums;
-using Callebex.Shared.Model.API.Shared;
+using Callebex.Shared.Base.Paginacao;
 
 namespace Callebex.Licenciamento.Models.Terminais
 {

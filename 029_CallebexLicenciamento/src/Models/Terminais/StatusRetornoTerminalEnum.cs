@@ -12,6 +12,9 @@ namespace Callebex.Licenciamento.Models.Terminais
         AcessoBloqueadoVencimentos = 4,
         SemEspaco = 8,
         ChaveNaoCadastrada = 9,
-        DominioNaoIdentificado = 10
+        DominioNaoIdentificado = 10,
+        AcessoBloqueadoVencimentosModulos,
+        DominioSemPlanosContrato,
+        ContratoSemDominiosRelacionados
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using Callebex.Licenciamento.Models.ModuloTerminal;
 
 namespace Callebex.Licenciamento.Models.Terminais
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Intrinsics;
-using Callebex.Shared.Base.Extensions;
 
 namespace Callebex.Licenciamento.Models.Models.SistemaAmbiente
 {
