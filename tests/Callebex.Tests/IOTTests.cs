@@ -29,9 +29,12 @@ public class IOTTests : IAsyncLifetime
 
     public async Task InitializeAsync()
     {
-        hub = StubServer.Build(["--urls", "http://127.0.0.1:0"]);
+        var livre = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        livre.Start();
+        var hostName = livre.LocalEndpoint.ToString();
+        livre.Stop();
+        hub = StubServer.Build(["--urls", $"http://{hostName}"]);
         await hub.StartAsync();
-        var hostName = new Uri(hub.Urls.First()).Authority;
 
         var builder = Host.CreateApplicationBuilder();
         builder.Configuration.AddInMemoryCollection(new Dictionary<string, string>
