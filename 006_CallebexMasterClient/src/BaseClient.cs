@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Callebex.Shared.Base.Exceptions;
 
 namespace Callebex.Master.Client
 {

@@ -2,8 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.Threading.Tasks;
 using Callebex.Shared.Base;
-using Callebex.Shared.Base.Exceptions;
-using Callebex.Shared.Model.Base.Shared;
 
 namespace Callebex.Master.Client
 {

@@ -13,7 +13,6 @@
 #pragma warning disable 3016
 #pragma warning disable 8603
 
-using System = global::System;
 
 namespace Callebex.Master.Client
 {
