@@ -100,6 +100,9 @@ public class SharedToolTestController : ControllerBase
     [HttpGet("itens/{id}"), CallebexCacheSettings("teste-itens-{id}", CacheAction.Get)]
     public object Item(int id) => new { id, leitura = Interlocked.Increment(ref leituras) };
 
+    [HttpGet("contrato/itens"), CallebexCacheSettings("teste-{contratoId}-itens", CacheAction.Get)]
+    public object ItensDoContrato() => new { leitura = Interlocked.Increment(ref leituras) };
+
     [HttpGet("itens/{id}/falha"), CallebexCacheSettings("teste-itens-{id}-falha", CacheAction.Get)]
     public IActionResult Falha(int id) => NotFound(new { id, leitura = Interlocked.Increment(ref leituras) });
 
@@ -152,8 +155,9 @@ public class SharedToolHttpTests
         var provedor = SharedToolTokenTests.Provedor(SharedToolHost.Segredo);
         var token = SharedToolTokenTests.TokenComContrato(provedor, usuario, empresa, Guid.NewGuid()).AccessToken;
 
-        var (_, corpo) = await SharedToolHost.Enviar(HttpMethod.Get, "api/cnpj/12345678000199/sessao", Bearer(token));
+        var (_, corpo) = await SharedToolHost.Enviar(HttpMethod.Get, "api/cnpj/12345678000199/sessao", h => { Bearer(token)(h); h.Add("fronturl", "loja.example"); });
         Assert.Equal(empresa.ToString(), (string)JsonNode.Parse(corpo)["empresaId"]);
+        Assert.Equal("loja.example", (string)JsonNode.Parse(corpo)["domain"]);
 
         Assert.Equal(HttpStatusCode.Forbidden, (await SharedToolHost.Enviar(HttpMethod.Get, $"api/empresas/{Guid.NewGuid()}/sessao", Bearer(token))).resposta.StatusCode);
         var semEmpresas = CallebexToken.GetTokenSemContrato(provedor, usuario, "Olá", "Ana", "ana@example.com", "img.png", null).AccessToken;
@@ -192,6 +196,19 @@ public class SharedToolHttpTests
         var (pulado, novo) = await SharedToolHost.Enviar(HttpMethod.Get, caminho, h => h.Add("t1-skip-cache", "true"));
         Assert.Equal("false", pulado.Headers.GetValues("T1-FROM-CACHE").Single());
         Assert.NotEqual(corpo, novo);
+    }
+
+    [Fact]
+    public async Task Cache_com_contratoId_separa_os_contratos()
+    {
+        var provedor = SharedToolTokenTests.Provedor(SharedToolHost.Segredo);
+        var tokens = new[] { Guid.NewGuid(), Guid.NewGuid() }.Select(c => SharedToolTokenTests.TokenComContrato(provedor, Guid.NewGuid(), Guid.NewGuid(), c).AccessToken).ToArray();
+
+        var (_, primeiro) = await SharedToolHost.Enviar(HttpMethod.Get, "api/contrato/itens", Bearer(tokens[0]));
+        var (outro, doOutro) = await SharedToolHost.Enviar(HttpMethod.Get, "api/contrato/itens", Bearer(tokens[1]));
+        Assert.False(outro.Headers.Contains("T1-FROM-CACHE"));
+        Assert.NotEqual(primeiro, doOutro);
+        Assert.Equal(primeiro, (await SharedToolHost.Enviar(HttpMethod.Get, "api/contrato/itens", Bearer(tokens[0]))).corpo);
     }
 
     [Fact]

@@ -2,6 +2,7 @@ using System.IdentityModel.Tokens.Jwt;
 using Callebex.Shared.Base.Enums;
 using Callebex.Shared.Base.Models;
 using Callebex.Shared.Tool.Auth;
+using Callebex.Shared.Tool.Auth.Model;
 using Callebex.Shared.Tool.Sftp;
 using Callebex.Shared.Tool.Token;
 using Callebex.Shared.Tool.Token.Model;
@@ -48,6 +49,22 @@ public class SharedToolTokenTests
 
         var outroSegredo = CallebexTokenSetup.ValidationParameters(Provedor("outro-segredo-com-pelo-menos-32-bytes!!"));
         Assert.ThrowsAny<SecurityTokenException>(() => new JwtSecurityTokenHandler().ValidateToken(comContrato.AccessToken, outroSegredo, out _));
+    }
+
+    [Fact]
+    public void Sessao_exige_usuario_e_o_modulo_pedido()
+    {
+        var provedor = Provedor(SharedToolHost.Segredo);
+        Assert.Throws<CallebexAuthException>(() => CallebexAuth.ValidarParametrosToken(new CallebexAuthSession()));
+        var semContrato = CallebexAuth.Deserialize(provedor, CallebexToken.GetTokenSemContrato(provedor, Guid.NewGuid(), "Olá", "Ana", "ana@example.com", "img.png", null).AccessToken);
+        CallebexAuth.ValidarParametrosToken(semContrato);
+        Assert.Throws<CallebexAuthException>(() => CallebexAuth.ValidarModulos(semContrato));
+
+        var token = CallebexToken.GetTokenComContrato(provedor, Guid.NewGuid(), "Olá", "Ana", "ana@example.com", "r", "i", true, new(),
+            new() { new() { Modulo = (ModuloEnum)1 } }, new CallebexJWTContentLicenca(), null);
+        var sessao = CallebexAuth.Deserialize(provedor, token.AccessToken);
+        CallebexAuth.ValidarModulos(sessao, (ModuloEnum)1);
+        Assert.Throws<CallebexForbiddenException>(() => CallebexAuth.ValidarModulos(sessao, (ModuloEnum)2));
     }
 
     [Fact]
