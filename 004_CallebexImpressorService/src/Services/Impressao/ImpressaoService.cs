@@ -22,6 +22,7 @@ using System.Linq.Expressions;
 using Callebex.Impressor.Service.Helper;
 using Callebex.Equipamento.Client;
 using Callebex.Equipamento.Client.HttpClientInject;
+using ImpressaoClient = Callebex.Equipamento.Client.HttpClientInject.ImpressaoClient;
 using Callebex.Impressor.Tools;
 using Microsoft.Extensions.Logging;
 
