@@ -59,7 +59,7 @@ namespace Microsoft.Azure.Devices.Client
 
         /// <summary>
         /// Waits up to the timeout for the next message; null when none came. The message stays locked
-        /// for this device until CompleteAsync. A hub that can't be reached fails after the timeout.
+        /// for this device until CompleteAsync. A failure (hub out of reach, wrong key) is thrown after the timeout.
         /// </summary>
         public async Task<Message> ReceiveAsync(TimeSpan timeout)
         {
@@ -75,7 +75,7 @@ namespace Microsoft.Azure.Devices.Client
                     LockToken = response.Headers.ETag?.Tag.Trim('"')
                 };
             }
-            catch (HttpRequestException)
+            catch (Exception)
             {
                 var rest = timeout - (DateTime.UtcNow - start);
                 if (rest > TimeSpan.Zero)
