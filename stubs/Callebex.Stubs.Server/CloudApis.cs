@@ -86,14 +86,18 @@ namespace Callebex.Stubs.Server
                 return SignIn(request.HttpContext.RequestServices, seed, usuario, body?.Filtros);
             });
 
-            var api = app.MapGroup("/api").RequireAuthorization().AddEndpointFilter(async (context, next) =>
+            EndpointFilterDelegate Empresa(EndpointFilterDelegate next) => async context =>
             {
                 var http = context.HttpContext;
                 var empresaId = http.Request.RouteValues.TryGetValue("empresaId", out var value) ? value : http.Request.RouteValues["id"];
                 if (!Guid.TryParse(empresaId?.ToString(), out var id) || !Permitida(http, id))
                     return Results.Problem("Você não possui permissão para a empresa requisitada.", statusCode: StatusCodes.Status403Forbidden, title: "Proibido");
                 return await next(context);
-            });
+            };
+            var api = app.MapGroup("/api").RequireAuthorization().AddEndpointFilterFactory((_, next) => Empresa(next));
+            // The hub's printer calls go through a client that sends no token; a token, when sent, is checked.
+            var impressoras = app.MapGroup("/api").AddEndpointFilterFactory((_, next) => context =>
+                string.IsNullOrEmpty(context.HttpContext.Request.Headers.Authorization) ? next(context) : Empresa(next)(context));
 
             api.MapGet("/v3/Empresa/{id:guid}", (Guid id) =>
                 seed.Empresas.FirstOrDefault(e => e.Empresa.Id == id) is { } empresa ? Json(empresa.Empresa) : Gone("Empresa não encontrada."));
@@ -101,7 +105,7 @@ namespace Callebex.Stubs.Server
             // Equipamento: printers
             List<EquipamentoDTO> Equipamentos(Guid empresaId) => seed.Empresas.FirstOrDefault(e => e.Empresa.Id == empresaId)?.Equipamentos ?? new();
 
-            api.MapGet("/v1/empresa/{empresaId:guid}/equipamento", (Guid empresaId, string query, Guid[] ids, int? page, int? pageSize) =>
+            impressoras.MapGet("/v1/empresa/{empresaId:guid}/equipamento", (Guid empresaId, string query, Guid[] ids, int? page, int? pageSize) =>
             {
                 lock (seed)
                     return Json(Pagina(Equipamentos(empresaId)
@@ -110,7 +114,7 @@ namespace Callebex.Stubs.Server
                         .ToList(), page ?? 1, pageSize ?? 10));
             });
 
-            api.MapPost("/v1/empresa/{empresaId:guid}/equipamento", async (Guid empresaId, HttpRequest request) =>
+            impressoras.MapPost("/v1/empresa/{empresaId:guid}/equipamento", async (Guid empresaId, HttpRequest request) =>
             {
                 var equipamento = await Body<EquipamentoDTO>(request);
                 equipamento.Id = Guid.NewGuid();
@@ -119,13 +123,13 @@ namespace Callebex.Stubs.Server
                 return Json(equipamento);
             });
 
-            api.MapGet("/v1/empresa/{empresaId:guid}/equipamento/{equipamentoId:guid}", (Guid empresaId, Guid equipamentoId) =>
+            impressoras.MapGet("/v1/empresa/{empresaId:guid}/equipamento/{equipamentoId:guid}", (Guid empresaId, Guid equipamentoId) =>
             {
                 lock (seed)
                     return Equipamentos(empresaId).FirstOrDefault(e => e.Id == equipamentoId) is { } equipamento ? Json(equipamento) : Gone("Equipamento não encontrado.");
             });
 
-            api.MapPut("/v1/empresa/{empresaId:guid}/equipamento/{equipamentoId:guid}", async (Guid empresaId, Guid equipamentoId, HttpRequest request) =>
+            impressoras.MapPut("/v1/empresa/{empresaId:guid}/equipamento/{equipamentoId:guid}", async (Guid empresaId, Guid equipamentoId, HttpRequest request) =>
             {
                 var equipamento = await Body<EquipamentoDTO>(request);
                 equipamento.Id = equipamentoId;

@@ -14,5 +14,6 @@ public class EquipamentoProfile : Profile
         CreateMap<EquipamentoEntity, EquipamentoDTO>().ReverseMap();
         // Also used in reverse when saving or updating from a request body.
         CreateMap<EquipamentoEntity, EquipamentoImpressorDTO>().ReverseMap();
+        CreateMap<EquipamentoImpressorDTO, EquipamentoDTO>();
     }
 }

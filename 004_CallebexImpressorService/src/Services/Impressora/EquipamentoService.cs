@@ -184,7 +184,9 @@ namespace Callebex.Impressor.Service.Services.Impressora
             if (equipamentoEntity != null)
             {
                 // The entity is rebuilt from the DTO rather than copied onto the loaded one, so
-                // any field the DTO lacks is overwritten with its default.
+                // any field the DTO lacks is overwritten with its default. The loaded one is
+                // detached first, so that the rebuilt one can be tracked under the same key.
+                _repository.Entry(equipamentoEntity).State = EntityState.Detached;
                 equipamentoEntity = _mapper.Map<EquipamentoEntity>(equipamento);
                 equipamentoEntity.SetUpdate(Session.Sessao);
 
