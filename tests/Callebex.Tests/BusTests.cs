@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using System.Threading.Channels;
 using Callebex.Shared.Tool.Auth;
+using MensagemBusTeste = Callebex.Shared.Model.Message.Equipamento.ImpressaoNotificationIOT;
 using Callebex.Shared.Tool.Auth.Model;
 using Callebex.Tools.Bus;
 using EasyNetQ;
@@ -10,12 +11,6 @@ using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Callebex.Tests;
-
-// Stands in for a 019 message (Callebex.Shared.Model.Message) until that part compiles.
-public class MensagemBusTeste : ICallebexNotification
-{
-    public string Texto { get; set; }
-}
 
 public class PerguntaBusTeste : IRequest<RespostaBusTeste>
 {
@@ -37,7 +32,7 @@ public class HandlerBusTeste(CaixaBusTeste caixa, CallebexAuth auth) : INotifica
     public Task Handle(MensagemBusTeste notification, CancellationToken cancellationToken)
     {
         caixa.Recebidas.Writer.TryWrite((notification, auth.CallebexAuthSession?.Domain, notification.CountResend));
-        if (notification.Texto == "falha" && notification.CountResend == 0)
+        if (notification.Referencia == "falha" && notification.CountResend == 0)
         {
             throw new InvalidOperationException("primeira tentativa");
         }
@@ -50,6 +45,8 @@ public class HandlerBusTeste(CaixaBusTeste caixa, CallebexAuth auth) : INotifica
 
 public class BusTests : IAsyncLifetime
 {
+    // Also the topic: every queue of the message type bound to "default" gets each publish, so
+    // other test runs on the same broker would deliver their messages here too.
     private readonly string _id = "bus_teste_" + Guid.NewGuid().ToString("N");
     private readonly ServiceProvider _provider;
     private readonly IApplicationBuilder _app;
@@ -84,17 +81,17 @@ public class BusTests : IAsyncLifetime
         return await _provider.GetRequiredService<CaixaBusTeste>().Recebidas.Reader.ReadAsync(cts.Token);
     }
 
-    private static MensagemBusTeste Mensagem(string texto) => new() { Texto = texto, Session = new CallebexAuthSession { Domain = "loja-1" } };
+    private static MensagemBusTeste Mensagem(string texto) => new() { Referencia = texto, Session = new CallebexAuthSession { Domain = "loja-1" } };
 
     [Fact]
     public async Task Publish_chega_ao_handler_inscrito_com_a_sessao_do_remetente()
     {
-        _app.Subscribe<MensagemBusTeste, HandlerBusTeste>(_id, maxProcessosSimultaneos: 2);
+        _app.Subscribe<MensagemBusTeste, HandlerBusTeste>(_id, maxProcessosSimultaneos: 2, topic: _id);
 
-        await Bus.Publish(Mensagem("ola"));
+        await Bus.Publish(Mensagem("ola"), _id);
 
         var (mensagem, dominio, _) = await Receber(20);
-        Assert.Equal("ola", mensagem.Texto);
+        Assert.Equal("ola", mensagem.Referencia);
         Assert.Equal("loja-1", dominio);
         Assert.Equal(nameof(Publish_chega_ao_handler_inscrito_com_a_sessao_do_remetente), mensagem.PublishedBy);
     }
@@ -102,22 +99,22 @@ public class BusTests : IAsyncLifetime
     [Fact]
     public async Task Schedule_entrega_depois_do_atraso()
     {
-        _app.Subscribe<MensagemBusTeste>(_id);
+        _app.Subscribe<MensagemBusTeste>(_id, topic: _id);
         var relogio = Stopwatch.StartNew();
 
-        await Bus.Schedule(Mensagem("agendada"), TimeSpan.FromSeconds(3));
+        await Bus.Schedule(Mensagem("agendada"), TimeSpan.FromSeconds(3), _id);
 
         var (mensagem, _, _) = await Receber(30);
-        Assert.Equal("agendada", mensagem.Texto);
+        Assert.Equal("agendada", mensagem.Referencia);
         Assert.True(relogio.Elapsed >= TimeSpan.FromSeconds(2.5), relogio.Elapsed.ToString());
     }
 
     [Fact]
     public async Task Handler_que_falha_recebe_a_mensagem_de_novo_apos_30s()
     {
-        _app.Subscribe<MensagemBusTeste, HandlerBusTeste>(_id);
+        _app.Subscribe<MensagemBusTeste, HandlerBusTeste>(_id, topic: _id);
 
-        await Bus.Publish(Mensagem("falha"));
+        await Bus.Publish(Mensagem("falha"), _id);
 
         Assert.Equal(0, (await Receber(20)).CountResend);
         var relogio = Stopwatch.StartNew();
@@ -142,7 +139,7 @@ public class BusTests : IAsyncLifetime
     {
         await Bus.Execute(Mensagem("local"));
 
-        Assert.Equal("local", (await Receber(1)).Mensagem.Texto);
+        Assert.Equal("local", (await Receber(1)).Mensagem.Referencia);
         Assert.Equal("resposta 3", (await Bus.Execute(new PerguntaBusTeste { Numero = 3 })).Texto);
     }
 
