@@ -96,8 +96,11 @@ namespace Callebex.Stubs.Server
             };
             var api = app.MapGroup("/api").RequireAuthorization().AddEndpointFilterFactory((_, next) => Empresa(next));
             // The hub's printer calls go through a client that sends no token; a token, when sent, is checked.
-            var impressoras = app.MapGroup("/api").AddEndpointFilterFactory((_, next) => context =>
-                string.IsNullOrEmpty(context.HttpContext.Request.Headers.Authorization) ? next(context) : Empresa(next)(context));
+            var impressoras = app.MapGroup("/api").AddEndpointFilterFactory((_, next) =>
+            {
+                var comEmpresa = Empresa(next);
+                return context => string.IsNullOrEmpty(context.HttpContext.Request.Headers.Authorization) ? next(context) : comEmpresa(context);
+            });
 
             api.MapGet("/v3/Empresa/{id:guid}", (Guid id) =>
                 seed.Empresas.FirstOrDefault(e => e.Empresa.Id == id) is { } empresa ? Json(empresa.Empresa) : Gone("Empresa não encontrada."));

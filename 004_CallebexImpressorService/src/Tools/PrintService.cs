@@ -20,11 +20,9 @@ namespace Callebex.Impressor.Tools
         public async Task Print(EquipamentoEntity equipamento, string texto, int? vias)
         {
             var bytes = Encoding.Latin1.GetBytes(texto ?? string.Empty);
+            await using var destino = new FileStream(equipamento.Caminho, FileMode.Append, FileAccess.Write);
             for (var i = 0; i < (vias ?? equipamento.QuantidadeVias); i++)
-            {
-                await using var destino = new FileStream(equipamento.Caminho, FileMode.Append, FileAccess.Write);
                 await destino.WriteAsync(bytes);
-            }
         }
     }
 }
