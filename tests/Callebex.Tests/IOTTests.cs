@@ -15,11 +15,11 @@ public class IOTTests : IAsyncLifetime
 {
     class Handler : INotificationHandler<ImpressaoNotificationIOT>
     {
-        public static readonly TaskCompletionSource<ImpressaoNotificationIOT> Recebida = new(TaskCreationOptions.RunContinuationsAsynchronously);
+        public static readonly System.Threading.Channels.Channel<ImpressaoNotificationIOT> Recebidas = System.Threading.Channels.Channel.CreateUnbounded<ImpressaoNotificationIOT>();
 
         public Task Handle(ImpressaoNotificationIOT notification, CancellationToken cancellationToken)
         {
-            Recebida.TrySetResult(notification);
+            Recebidas.Writer.TryWrite(notification);
             return Task.CompletedTask;
         }
     }
@@ -65,11 +65,23 @@ public class IOTTests : IAsyncLifetime
         var enviada = new ImpressaoNotificationIOT { Id = Guid.NewGuid(), EquipamentoId = Guid.Parse(deviceId), Referencia = "pedido 10" };
         await iot.Sender.Send(deviceId, enviada);
 
-        var recebida = await Handler.Recebida.Task.WaitAsync(TimeSpan.FromSeconds(20));
+        var recebida = await Handler.Recebidas.Reader.ReadAsync().AsTask().WaitAsync(TimeSpan.FromSeconds(20));
         Assert.Equal(enviada.Id, recebida.Id);
         Assert.Equal("pedido 10", recebida.Referencia);
         Assert.Equal("Connected", await iot.Sender.GetStatus(deviceId));
+
+        // After the cancel the listener stops polling, so the hub shows the device disconnected
+        // (15 s without a poll), and a message sent then reaches no handler.
         await iot.Receive.CancelReceiver(deviceId);
+        var limite = DateTime.UtcNow.AddSeconds(45);
+        while (await iot.Sender.GetStatus(deviceId) != "Disconnected")
+        {
+            Assert.True(DateTime.UtcNow < limite, "o dispositivo continua conectado depois do cancelamento");
+            await Task.Delay(1000);
+        }
+        await iot.Sender.Send(deviceId, new ImpressaoNotificationIOT { Id = Guid.NewGuid() });
+        Assert.Equal("Disconnected", await iot.Sender.GetStatus(deviceId));
+        Assert.False(Handler.Recebidas.Reader.TryRead(out _));
     }
 
     [Fact]

@@ -208,7 +208,8 @@ namespace Callebex.IOT.Implementation
 
         /// <summary>
         /// Starts a listener thread for the device unless one is already in the list and running.
-        /// The thread calls Start in an endless loop and retries 5 s after each exit or failure.
+        /// The thread calls Start and retries 5 s after each exit or failure, for as long as this
+        /// receiver is still the device's entry in the list, so CancelReceiver ends it.
         /// </summary>
         public override async Task AddReceiver<T>(string deviceId, string keyResultRegister, Func<T, bool> toReceive, Func<string, bool> errorOrNotSerialized)
         {
@@ -219,12 +220,12 @@ namespace Callebex.IOT.Implementation
                     return;
 
                 // When an entry for the device already exists but has stopped, AddList ignores
-                // this new receiver. Its thread still starts and runs.
+                // this new receiver. Its thread still starts and runs until its first pass ends.
                 receiver = new IOTAzureReceive<T>(_configuration, deviceId, keyResultRegister, toReceive, errorOrNotSerialized, this._loggerFactory);
 
                 async void ReceiveStart()
                 {
-                    while (true)
+                    do
                     {
                         try
                         {
@@ -241,7 +242,7 @@ namespace Callebex.IOT.Implementation
                             receiver.Cancel();
                             Thread.Sleep(TimeSpan.FromSeconds(5));
                         }
-                    }
+                    } while (ReferenceEquals(this.Get(deviceId), receiver));
                 }
 
                 var thread = new Thread(ReceiveStart);
