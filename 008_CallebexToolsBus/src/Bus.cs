@@ -72,7 +72,8 @@ namespace Callebex.Tools.Bus
 
         /// <summary>
         /// Incremented once per failed handling; each failure reschedules the message 30 seconds
-        /// later, so the count approximates the number of 30-second cycles.
+        /// later (or after the delay its CallebexBusException asks for), so the count approximates
+        /// the number of retry cycles.
         /// </summary>
         public int CountResend { get; set; }
 

@@ -228,7 +228,7 @@ namespace Callebex.Tools.Bus
                 logger?.LogInformation(e, "{subscriptionId} - Erro ao processar a fila.", subscriptionId);
 
                 // Raises to critical twice: after 10 failures (about 5 minutes) and after 2880 (30
-                // s × 2880 = 24 hours). Other counts only log at information level.
+                // s × 2880 = 24 hours, at the default delay). Other counts only log at information level.
                 if (message.CountResend == 10 || message.CountResend == 2880)
                 {
                     // ISO 27001 - Garante que situações em que existe erro recorrente, o mesmo será notificado
@@ -240,8 +240,9 @@ namespace Callebex.Tools.Bus
             finally
             {
                 // Runs in finally so the message is always requeued, even if logging throws; a
-                // message that keeps failing is retried every 30 seconds with no upper limit.
-                bus.Scheduler.FuturePublishAsync(message, TimeSpan.FromSeconds(30), x => x.WithTopic($"{subscriptionId}_{typeof(T).Name}"), CancellationToken.None).GetAwaiter().GetResult();
+                // message that keeps failing is retried with no upper limit, after the delay that a
+                // CallebexBusException asks for, else after 30 seconds.
+                bus.Scheduler.FuturePublishAsync(message, (e as CallebexBusException)?.SchedulerTimeSpan ?? TimeSpan.FromSeconds(30), x => x.WithTopic($"{subscriptionId}_{typeof(T).Name}"), CancellationToken.None).GetAwaiter().GetResult();
             }
         }
 

@@ -34,7 +34,7 @@ public class HandlerBusTeste(CaixaBusTeste caixa, CallebexAuth auth) : INotifica
         caixa.Recebidas.Writer.TryWrite((notification, auth.CallebexAuthSession?.Domain, notification.CountResend));
         if (notification.Referencia == "falha" && notification.CountResend == 0)
         {
-            throw new InvalidOperationException("primeira tentativa");
+            throw new CallebexBusException(TimeSpan.FromSeconds(3));
         }
         return Task.CompletedTask;
     }
@@ -110,7 +110,7 @@ public class BusTests : IAsyncLifetime
     }
 
     [Fact]
-    public async Task Handler_que_falha_recebe_a_mensagem_de_novo_apos_30s()
+    public async Task Handler_que_falha_recebe_a_mensagem_de_novo_apos_o_atraso_pedido()
     {
         _app.Subscribe<MensagemBusTeste, HandlerBusTeste>(_id, topic: _id);
 
@@ -118,10 +118,10 @@ public class BusTests : IAsyncLifetime
 
         Assert.Equal(0, (await Receber(20)).CountResend);
         var relogio = Stopwatch.StartNew();
-        var (mensagem, _, countResend) = await Receber(50);
+        var (mensagem, _, countResend) = await Receber(20);
         Assert.Equal(1, countResend);
-        Assert.True(relogio.Elapsed >= TimeSpan.FromSeconds(25), relogio.Elapsed.ToString());
-        Assert.Equal("primeira tentativa", mensagem.MessageException);
+        Assert.True(relogio.Elapsed >= TimeSpan.FromSeconds(2.5), relogio.Elapsed.ToString());
+        Assert.Contains(nameof(CallebexBusException), mensagem.LastException);
     }
 
     [Fact]
