@@ -1728,7 +1728,7 @@ Outros=99
                 // group, such as ICMS00 or PISAliq, and its children are read from there.
                 return xDoc.Descendants("det").Select(x => new det
                 {
-                    nItem = (Int16)Tools.Core.Converte.ToInt(Tools.Core.Converte.ToString(x.Attribute("nItem"), 3)),
+                    nItem = (Int16)Tools.Core.Converte.ToInt(Tools.Core.Converte.ToString(x.Attribute("nItem")?.Value, 3)),
                     cProd = Tools.Core.Converte.ToString(x.Element("prod").Element("cProd"), 60),
                     cEan = Tools.Core.Converte.ToString(x.Element("prod").Element("cEAN"), 14),
                     xProd = Tools.Core.Converte.ToString(x.Element("prod").Element("xProd"), 120),

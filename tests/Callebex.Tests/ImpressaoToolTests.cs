@@ -65,6 +65,17 @@ public class ImpressaoToolTests
     }
 
     [Fact]
+    public void Traduz_qrcode_poe_bytes_de_tamanho_e_dados_como_texto()
+    {
+        // 4242: digits only; 45 characters + 3 give the length byte 48, the character '0'.
+        foreach (var dados in new[] { "4242", new string('x', 45) })
+        {
+            Assert.Equal(Bytes(27, 64, 29, 40, 107, 4, 0, 49, 65, 50, 0, 29, 40, 107, 3, 0, 49, 67, 6, 29, 40, 107, 3, 0, 49, 69, 48, 29, 40, 107, dados.Length + 3, 0, 49, 80, 48)
+                + dados + Bytes(29, 40, 107, 3, 0, 49, 81, 48, 10), new TradutorImpressao("ESCPOS").Traduz($"<qrCODE>{dados}</qrCODE>"));
+        }
+    }
+
+    [Fact]
     public void Traduz_recusa_modelo_desconhecido()
     {
         var erro = Assert.Throws<NotImplementedException>(() => new TradutorImpressao("Modelo Inexistente"));
@@ -163,7 +174,7 @@ public class ImpressaoToolTests
 
         Assert.Equal(0, retNumero);
         Assert.StartsWith("<n>GERENCIAL</n><cond><centro><expandido>Cantina</expandido>", texto);
-        foreach (var trecho in new[] { "CNPJ 11.222.333/0001-81     IE 111111111111", "Extrato No. 123", "Pizza", "TOTAL R$", "50,00", " Dinheiro", "60,00",
+        foreach (var trecho in new[] { "CNPJ 11.222.333/0001-81     IE 111111111111", "Extrato No. 123", "001 7", "Pizza", "002 8", "Pizza doce", "TOTAL R$", "50,00", " Dinheiro", "60,00",
             "Troco R$", "10,00", "OBSERVACOES DO CONTRIBUINTE", "R$ 5,00", "SAT No. 900.004.019", "15/01/2024 - 10:30:15",
             "3524 0111 2223 3300 0181 5990 0004 0190 0012 3123 4565",
             "<qrCODE>35240111222333000181599000040190001231234565|20240115103015|50.00|52998224725|QRSIG</qrCODE>", "<guilhotina>" })

@@ -219,8 +219,9 @@ public class TradutorImpressao
         byte MaxLeng = (byte)((soma & 0xFF00) >> 8);
 
         String Retorno = String.Empty;
-        Retorno = Abertura.Para.Replace("@qrCode.minByte", ((char)minLeng).ToString());
-        Retorno = Retorno.Replace("@qrCode.maxByte", ((char)MaxLeng).ToString());
+        // The length bytes go in as decimal parts, which TraduzComando turns into those bytes.
+        Retorno = Abertura.Para.Replace("@qrCode.minByte", minLeng.ToString());
+        Retorno = Retorno.Replace("@qrCode.maxByte", MaxLeng.ToString());
         // The Base64 flag is read from the barcode settings, not from the QR code settings.
         if (IsEncoded64())
         {
@@ -232,8 +233,8 @@ public class TradutorImpressao
             QrCodeDados = ConvertBitMap(QrCodeDados);
         }
 
-        Retorno = Retorno.Replace("@qrCode.value", QrCodeDados);
-        Retorno = TraduzComando(Retorno);
+        // The payload goes in after translating, so digits and semicolons in it stay text.
+        Retorno = TraduzComando(Retorno).Replace("@qrCode.value", QrCodeDados);
         // If the model has an opening QR conversion but no closing one, this throws. The exception
         // then surfaces from Traduz as an ApplicationException.
         var Final = TraduzComando(Fechamento.Para);
