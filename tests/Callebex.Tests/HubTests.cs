@@ -64,19 +64,18 @@ public class HubFixture : IAsyncLifetime
 
     public string Arquivo(string nome) => Path.Combine(Pasta, nome);
 
-    public async Task<List<EquipamentoImpressorDTO>> Impressoras()
-    {
-        var ativas = await Hub.GetFromJsonAsync<List<EquipamentoImpressorDTO>>($"api/v1/empresa/{Empresa}/equipamento?ativo=true");
-        return ativas.Concat(await Hub.GetFromJsonAsync<List<EquipamentoImpressorDTO>>($"api/v1/empresa/{Empresa}/equipamento?ativo=false")).ToList();
-    }
+    /// <summary>The list as a front end reads it: every printer known to the cloud; each call also asks for a sync.</summary>
+    public Task<List<EquipamentoImpressorDTO>> Impressoras() =>
+        Hub.GetFromJsonAsync<List<EquipamentoImpressorDTO>>($"api/v1/empresa/{Empresa}/equipamento");
 
-    /// <summary>Points a printer at a file of the test and switches it on.</summary>
+    /// <summary>Points a printer at a file of the test, switches it on and waits until the list shows it so.</summary>
     public async Task<string> Ligar(string id, string nome)
     {
         var impressora = await Hub.GetFromJsonAsync<EquipamentoImpressorDTO>($"api/v1/empresa/{Empresa}/equipamento/{id}");
         impressora.Caminho = Arquivo(nome);
         (await Hub.PutAsJsonAsync($"api/v1/empresa/{Empresa}/equipamento/{id}", impressora)).EnsureSuccessStatusCode();
         (await Hub.PutAsJsonAsync($"api/v1/empresa/{Empresa}/equipamento/{id}/status", new { ativo = true })).EnsureSuccessStatusCode();
+        await Esperar(async () => (await Impressoras()).Any(x => x.Id == impressora.Id && x.Ativo && x.Caminho == impressora.Caminho));
         return impressora.Caminho;
     }
 
@@ -179,7 +178,6 @@ public class HubTests(HubFixture hub) : IClassFixture<HubFixture>
         await HubFixture.Esperar(async () => (await hub.Impressoras()).Any(x => x.Id == bar.Id));
 
         var caminho = await hub.Ligar(bar.Id.ToString(), "bar-2");
-        await HubFixture.Esperar(async () => (await hub.Hub.GetFromJsonAsync<List<EquipamentoImpressorDTO>>(Rota("equipamento?ativo=true"))).Any(x => x.Id == bar.Id && x.Caminho == caminho));
 
         (await hub.Hub.PostAsync(Rota($"equipamento/{bar.Id}/teste"), null)).EnsureSuccessStatusCode();
         var bytes = await File.ReadAllBytesAsync(caminho);
@@ -274,8 +272,12 @@ public class HubTests(HubFixture hub) : IClassFixture<HubFixture>
     public async Task Pareamento_IoT_e_mensagem_IoT_imprimem_o_pedido_da_nuvem()
     {
         var caminho = await hub.Ligar(HubFixture.Cozinha, "cozinha");
-        // The pairing job registers the printer's device; from then on the cloud's message reaches the hub.
-        await Task.Delay(3000);
+        // The pairing job registers the printer's device and listens; from then on the cloud's message reaches the hub.
+        await HubFixture.Esperar(async () =>
+        {
+            var device = await hub.Nuvem.GetAsync($"devices/{HubFixture.Cozinha.ToUpper()}");
+            return device.IsSuccessStatusCode && (await device.Content.ReadAsStringAsync()).Contains("\"Connected\"");
+        });
         await hub.CriarNaNuvem(HubFixture.Cozinha, "<n>Pedido 11</n>", "Pedido");
         await HubFixture.Esperar(async () => (await hub.Status()).Any(x => x.Impressao.TipoImpressao == "Pedido (IOT)"));
         Assert.Contains("Pedido 11", await File.ReadAllTextAsync(caminho));
