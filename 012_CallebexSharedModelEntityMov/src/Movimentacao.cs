@@ -126,17 +126,18 @@ public class Movimentacao : DefaultEntityEmpresaModel
     }
 
     /// <summary>
-    /// The input root must be infNFe. Every occurrence of infNFe is renamed, so closing tags match
-    /// the DadosMovimento root. A document still wrapped in NFe has a different root and does not
-    /// deserialize. Null input throws.
+    /// Reads the first infNFe element, the root or inside NFe as Serializar writes it, in no
+    /// namespace or in that of an authorized NFe. Every occurrence of infNFe is renamed, so closing
+    /// tags match the DadosMovimento root. Null input throws.
     /// </summary>
     public static DadosMovimento Deserealize(string xml)
     {
         using (var reader =
-               new StringReader(xml.Replace("infNFe", "DadosMovimento")
-                   .Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", "")))
+               XmlReader.Create(new StringReader(xml.Replace("infNFe", "DadosMovimento")
+                   .Replace("<?xml version=\"1.0\" encoding=\"utf-8\"?>", ""))))
         {
-            var serializer = new XmlSerializer(typeof(DadosMovimento));
+            reader.ReadToFollowing("DadosMovimento");
+            var serializer = new XmlSerializer(typeof(DadosMovimento), reader.NamespaceURI);
             return serializer.Deserialize(reader) as DadosMovimento;
         }
     }

@@ -1,9 +1,10 @@
 namespace Callebex.Shared.Base.Enums;
 
 /// <summary>
-/// The intermediary indicator (NFe indIntermed). No member is named by the code; the stored number
-/// is carried as is.
+/// The intermediary indicator (NFe indIntermed), written to XML as the code.
 /// </summary>
 public enum IndIntermedEnum
 {
+    [XmlEnum("0")] SemIntermediador = 0,
+    [XmlEnum("1")] SiteTerceiros = 1
 }

@@ -1,9 +1,10 @@
 namespace Callebex.Shared.Base.Enums;
 
 /// <summary>
-/// The model of a fiscal document (NFe mod).
+/// The model of a fiscal document (NFe mod), written to XML as the code.
 /// </summary>
 public enum ModEnum
 {
-    NFCe = 65
+    [XmlEnum("55")] NFe = 55,
+    [XmlEnum("65")] NFCe = 65
 }
