@@ -11,7 +11,7 @@ namespace Callebex.Tests;
 public class MovimentacaoTests
 {
     [Fact]
-    public void SerializarNfceNumeraOsItensNaoCanceladosEDeserealizeDevolveOsValores()
+    public void Serializar_nfce_numera_os_itens_nao_cancelados_e_Deserealize_devolve_os_valores()
     {
         var ide = new Identificador
         {

@@ -22,9 +22,6 @@ public enum PagEnum
     [XmlEnum("20")] PixEstatico = 20,
     [XmlEnum("21")] CreditoEmLoja = 21,
     [XmlEnum("22")] FalhaHardware = 22,
-    [XmlEnum("23")] PixAutomatico = 23,
-    [XmlEnum("24")] TefBookTransfer = 24,
     [XmlEnum("90")] SemPagamento = 90,
-    [XmlEnum("91")] PagamentoPosterior = 91,
     [XmlEnum("99")] Outros = 99
 }
