@@ -73,12 +73,7 @@ public class IOTTests : IAsyncLifetime
         // After the cancel the listener stops polling, so the hub shows the device disconnected
         // (15 s without a poll), and a message sent then reaches no handler.
         await iot.Receive.CancelReceiver(deviceId);
-        var limite = DateTime.UtcNow.AddSeconds(45);
-        while (await iot.Sender.GetStatus(deviceId) != "Disconnected")
-        {
-            Assert.True(DateTime.UtcNow < limite, "o dispositivo continua conectado depois do cancelamento");
-            await Task.Delay(1000);
-        }
+        await HubFixture.Esperar(async () => await iot.Sender.GetStatus(deviceId) == "Disconnected", 45);
         await iot.Sender.Send(deviceId, new ImpressaoNotificationIOT { Id = Guid.NewGuid() });
         Assert.Equal("Disconnected", await iot.Sender.GetStatus(deviceId));
         Assert.False(Handler.Recebidas.Reader.TryRead(out _));
