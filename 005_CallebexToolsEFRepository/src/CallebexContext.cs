@@ -112,6 +112,7 @@ namespace Callebex.Tools.EF.Repository
 
         public override async Task<int> SaveChangesAsync(CancellationToken cancellationToken = default)
         {
+            var ownsTransaction = Database.CurrentTransaction == null;
 
 
             try
@@ -120,9 +121,10 @@ namespace Callebex.Tools.EF.Repository
                 // audit dates.
                 var now = DateTime.Now;
 
-                // Opens a transaction per save; a context that already has one open will fail here
-                // and roll back.
-                await Database.BeginTransactionAsync(cancellationToken);
+                // Opens a transaction per save; a context that already has one open saves inside
+                // the caller's transaction instead.
+                if (ownsTransaction)
+                    await Database.BeginTransactionAsync(cancellationToken);
 
                 foreach (var entry in ChangeTracker.Entries())
                 {
@@ -147,7 +149,8 @@ namespace Callebex.Tools.EF.Repository
                     }
                 }
                 var ret = await base.SaveChangesAsync(cancellationToken);
-                await Database.CommitTransactionAsync(cancellationToken);
+                if (ownsTransaction)
+                    await Database.CommitTransactionAsync(cancellationToken);
 
                 return ret;
             }
@@ -155,7 +158,8 @@ namespace Callebex.Tools.EF.Repository
             {
                 // Any failure, including cancellation, rolls back and rethrows the original
                 // exception.
-                await Database.RollbackTransactionAsync(cancellationToken);
+                if (ownsTransaction)
+                    await Database.RollbackTransactionAsync(cancellationToken);
                 throw;
             }
         }
