@@ -18,7 +18,7 @@ namespace Callebex.Tools.Hosting
         private Thread? _thHost = default;
         /// <summary>
         /// Captured at construction, so the UI thread is the thread that creates this object; the
-        /// monitor stops the service once that thread leaves the Running state.
+        /// monitor stops the service once that thread has ended.
         /// </summary>
         private Thread _thUI = Thread.CurrentThread;
         private bool _manterRodando = false;
@@ -74,11 +74,11 @@ namespace Callebex.Tools.Hosting
                 #endregion
 
                 #region INICIA MONITORAMENTO
-                // Watches the UI thread every 3 seconds and calls Stop once it is no longer
-                // Running, so the host does not outlive the window that owns it.
+                // Watches the UI thread every 3 seconds and calls Stop once it has ended,
+                // so the host does not outlive the window that owns it.
                 var th = new Thread(() =>
                 {
-                    while (_thUI.ThreadState == ThreadState.Running)
+                    while (_thUI.IsAlive)
                         Thread.Sleep(3000);
                     Stop();
                 });

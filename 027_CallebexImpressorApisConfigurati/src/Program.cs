@@ -11,6 +11,6 @@ var porta = args.Length > 0 ? int.Parse(args[0]) : 5000;
 var servico = new HostingAPIService<Startup>(ex => Log.Error(ex, "Erro no serviço"), (mensagem, ativo) => Log.Information(mensagem));
 servico.Start(porta, "Production", AppContext.BaseDirectory);
 
-// The service's monitor stops the API once this thread stops running.
+// The service's monitor stops the API once this thread has ended.
 Console.ReadLine();
 servico.Stop();
