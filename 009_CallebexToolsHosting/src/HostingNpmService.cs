@@ -70,11 +70,11 @@ namespace Callebex.Tools.Hosting
                 #endregion
 
                 #region INICIA MONITORAMENTO
-                // Same UI-thread monitor as the API service: when the creating thread stops
-                // running, Stop ends the loop and CmdStop runs.
+                // Same UI-thread monitor as the API service: when the creating thread has ended,
+                // Stop ends the loop and CmdStop runs.
                 var th = new Thread(() =>
                 {
-                    while (_thUI.ThreadState == System.Threading.ThreadState.Running)
+                    while (_thUI.IsAlive)
                         Thread.Sleep(3000);
                     Stop();
                 });
@@ -166,9 +166,8 @@ namespace Callebex.Tools.Hosting
         }
 
         /// <summary>
-        /// Closing the Process object frees the handle but does not end cmd or the server, so every
-        /// conhost and cmd process on the machine is killed by name, including ones this service
-        /// did not start.
+        /// Closing the Process object frees the handle but does not end cmd or the server, so the
+        /// process tree started by this service is killed before the handle is closed.
         /// </summary>
         private void CmdStop()
         {
@@ -178,23 +177,15 @@ namespace Callebex.Tools.Hosting
                 _onNotify.Invoke($"Finalizando Serviço: Host", IsActive);
                 //close main window
                 host.CloseMainWindow();
+                //Kill the cmd.exe process started here and all of its child processes.
+                if (!host.HasExited)
+                {
+                    //information about what is running
+                    _onNotify.Invoke($"Finalizando Serviço: " + host.Id.ToString(), IsActive);
+                    host.Kill(true);
+                }
                 //close the process
                 host.Close();
-                //Kill all conhost.exe and cmd.exe processes.
-                Process[] procsConhost = Process.GetProcessesByName("conhost");
-                foreach (Process p in procsConhost)
-                {
-                    //information about what is running
-                    _onNotify.Invoke($"Finalizando Serviço: " + p.Id.ToString(), IsActive);
-                    p.Kill();
-                }
-                Process[] procsCMD = Process.GetProcessesByName("cmd");
-                foreach (Process p in procsCMD)
-                {
-                    //information about what is running
-                    _onNotify.Invoke($"Finalizando Serviço: " + p.Id.ToString(), IsActive);
-                    p.Kill();
-                }
             }
             catch (Exception ex)
             {
