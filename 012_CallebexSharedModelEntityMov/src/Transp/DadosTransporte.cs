@@ -39,10 +39,12 @@ public class Transportadora
     public veicTransp veicTransp { get; set; }
 
     /// <summary>
-    /// No XmlElement here, so reboque and vol are written inside a wrapper element named after the
-    /// property.
+    /// XmlElement here, so reboque and vol are written as repeated sibling elements without a
+    /// wrapper.
     /// </summary>
+    [XmlElement("reboque")]
     public List<reboque> reboque { get; set; }
 
+    [XmlElement("vol")]
     public List<vol> vol { get; set; }
 }
