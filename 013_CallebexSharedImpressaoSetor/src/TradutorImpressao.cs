@@ -41,9 +41,6 @@ namespace Callebex.Shared.ImpressaoSetor
                     conteudoHeader = conteudoHeader.Replace(conteudoPedidoFinal, "");
                 }
 
-                // Guilhotina markers are removed from repeated sections so a cut is not emitted
-                // once per order, product or sub-item.
-                conteudoPedido = conteudoPedido.Replace("<guilhotina>", "");
             }
 
             if (!string.IsNullOrWhiteSpace(conteudoProduto))
@@ -57,7 +54,6 @@ namespace Callebex.Shared.ImpressaoSetor
                     conteudoPedido = conteudoPedido.Replace(conteudoProdutoFinal, "");
                 }
 
-                conteudoProduto = conteudoProduto.Replace("<guilhotina>", "");
             }
             if (!string.IsNullOrWhiteSpace(conteudoSubitem))
             {
@@ -72,8 +68,12 @@ namespace Callebex.Shared.ImpressaoSetor
                     conteudoProduto = conteudoProduto.Replace(conteudoSubitemFinal, "");
                 }
 
-                conteudoSubitem = conteudoSubitem.Replace("<guilhotina>", "");
             }
+            // Guilhotina markers are removed from repeated sections so a cut is not emitted
+            // once per order, product or sub-item.
+            conteudoPedido = conteudoPedido.Replace("<guilhotina>", "");
+            conteudoProduto = conteudoProduto.Replace("<guilhotina>", "");
+            conteudoSubitem = conteudoSubitem.Replace("<guilhotina>", "");
             // Matches a placeholder such as [pedido.numero] so "$1.N]" can append indexes, giving
             // [pedido.numero.0]. The lazy [^\]]+? stops at the first ']'.
             string pattern = @"(\[{0}\.[^\]]+?)\]"; // Expressão regular
@@ -226,7 +226,12 @@ namespace Callebex.Shared.ImpressaoSetor
                 sb.Append((novoCaminho.Count > 1 ? new string(' ', novoCaminho.Count) : "") + templateAux);
 
                 // The closing text is written after every sub-item and before its children.
-                sb.Append(finalSubitem);
+                string finalAux = Regex.Replace(finalSubitem, string.Format(pattern, "pedido"), $"$1.{contadorPedidos}]");
+                finalAux = Regex.Replace(finalAux, string.Format(pattern, "cliente"), $"$1.{contadorPedidos}]");
+                finalAux = Regex.Replace(finalAux, string.Format(pattern, "produto"), $"$1.{contadorPedidos}.{contadorProduto}]");
+                finalAux = Regex.Replace(finalAux, string.Format(pattern, "subitem"),
+                    $"$1.{contadorPedidos}.{contadorProduto}.{caminhoString}]");
+                sb.Append(finalAux);
                 // Processa subitens recursivamente
                 if (subItens[contadorSubitem].SubItens != null && subItens[contadorSubitem].SubItens.Count > 0)
                 {
