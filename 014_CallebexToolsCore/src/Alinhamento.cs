@@ -74,7 +74,7 @@ public static class Alinhamento
 
             // Each line was appended with a trailing Environment.NewLine; this cuts off the last
             // one so the result does not end with a line break.
-            return s.ToString()[..s.ToString().LastIndexOf(Environment.NewLine)];
+            return s.Length == 0 ? string.Empty : s.ToString()[..s.ToString().LastIndexOf(Environment.NewLine)];
         }
 
         // Alinha cuts the text to xColuna, so this holds the first xColuna characters. For example
@@ -126,7 +126,7 @@ public static class Alinhamento
                 s.Append(AlinhamentoMultiLinhasComEspaco(xOrientacao, linha, xColuna, xComplemento) + Environment.NewLine);
             }
 
-            return s.ToString()[..s.ToString().LastIndexOf(Environment.NewLine)];
+            return s.Length == 0 ? string.Empty : s.ToString()[..s.ToString().LastIndexOf(Environment.NewLine)];
         }
 
         // Only text wider than the column goes through the word-keeping split; shorter text is
@@ -139,9 +139,9 @@ public static class Alinhamento
             // Tratamento de ponteiro para caso de ter texto tipo 'teste xxx sem teste...' e nao trazer nenhuma linha
             int i = 0;
 
-            // i grows by one on each pass and caps the loop at xColuna passes, so the loop ends
+            // i grows by one on each pass and caps the loop at xTexto.Length passes, so the loop ends
             // even when no space is found.
-            while (i < xColuna)
+            while (i < xTexto.Length)
             {
                 i++;
                 // Takes one space-delimited piece of aux per pass into newText and keeps going
@@ -165,7 +165,7 @@ public static class Alinhamento
                 if (aux.Trim().Length > 0)
                 {
                     // Se tem algum caracter, realiza a mudança de linha
-                    s.Append(Alinha(Orientacao.Esquerda, aux, xColuna, xComplemento) + Environment.NewLine);
+                    s.Append(Alinha(xOrientacao, aux, xColuna, xComplemento) + Environment.NewLine);
                 }
 
                 // A part still wider than the column is wrapped again by recursion; otherwise it
