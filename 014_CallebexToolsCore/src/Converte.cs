@@ -957,7 +957,7 @@ namespace Callebex.Tools.Core
         }
 
         /// <summary>
-        /// Dots become commas before Convert.ToDecimal runs in the current culture. A zero result,
+        /// Dots become commas before Convert.ToDecimal runs in the pt-BR culture. A zero result,
         /// a bad value or empty input gives "". Rounding is away from zero, so 2.345 at 2 places
         /// gives "2.35".
         /// </summary>
@@ -977,7 +977,7 @@ namespace Callebex.Tools.Core
                     xCasas = 0;
                 }
 
-                xDec = Math.Round(Convert.ToDecimal(xValor.ToString().Replace(".", ",")), xCasas,
+                xDec = Math.Round(Convert.ToDecimal(xValor.ToString().Replace(".", ","), new CultureInfo("pt-BR")), xCasas,
                     MidpointRounding.AwayFromZero);
             }
             catch
