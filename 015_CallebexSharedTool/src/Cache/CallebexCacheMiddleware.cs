@@ -124,28 +124,35 @@ namespace Callebex.Shared.Tool.Cache
             {
                 var response = context.Response;
                 response.Body = memoryStream;
-                await next(context);
-                var responseBody = await ReadResponseBody(response);
-
-                if (context.Response.StatusCode < 300 && context.Response.StatusCode >= 200 && context.Response.ContentType == MediaTypeNames.Application.Json + "; charset=utf-8")
+                try
                 {
-                    context.Response.Headers.Append("T1-CACHE-SIZE", responseBody.Length.ToString());
+                    await next(context);
+                    var responseBody = await ReadResponseBody(response);
 
-                    if (responseBody.Length > 51200 && !settings.SizeIgnore)
+                    if (context.Response.StatusCode < 300 && context.Response.StatusCode >= 200 && context.Response.ContentType == MediaTypeNames.Application.Json + "; charset=utf-8")
                     {
-                        context.Response.Headers.Append("T1-CACHE-SAVED", "false");
-                        context.Response.Headers.Append("T1-CACHE-SAVED-REASON", "too big");
+                        context.Response.Headers.Append("T1-CACHE-SIZE", responseBody.Length.ToString());
+
+                        if (responseBody.Length > 51200 && !settings.SizeIgnore)
+                        {
+                            context.Response.Headers.Append("T1-CACHE-SAVED", "false");
+                            context.Response.Headers.Append("T1-CACHE-SAVED-REASON", "too big");
+                        }
+                        else
+                        {
+                            context.Response.Headers.Append("T1-CACHE-SAVED", "true");
+                            context.Response.Headers.Append("T1-CACHE-PATH", key);
+                            context.Response.Headers.Append("T1-CACHE-TTL", settings.TimeToLive.TotalMinutes.ToString());
+                            await this.cache.SaveAsync(responseBody, key, settings.TimeToLive).ConfigureAwait(false);
+                        }
                     }
-                    else
-                    {
-                        context.Response.Headers.Append("T1-CACHE-SAVED", "true");
-                        context.Response.Headers.Append("T1-CACHE-PATH", key);
-                        context.Response.Headers.Append("T1-CACHE-TTL", settings.TimeToLive.TotalMinutes.ToString());
-                        await this.cache.SaveAsync(responseBody, key, settings.TimeToLive).ConfigureAwait(false);
-                    }
+
+                    await memoryStream.CopyToAsync(originalBodyStream);
                 }
-
-                await memoryStream.CopyToAsync(originalBodyStream);
+                finally
+                {
+                    response.Body = originalBodyStream;
+                }
             }
         }
 
