@@ -28,6 +28,8 @@ namespace Callebex.Shared.Impressao.Tool
             public string xmlCFe(string versao, ide xIde, emit xEmit, dest xDest, entrega xEntrega, List<det> xDet, total xTotal, pgto xPgto, infAdic xInfAdic)
             {
                 StringBuilder sbXMLCFe = new StringBuilder();
+                RetNumero = 0;
+                RetTexto = string.Empty;
                 try
                 {
                     sbXMLCFe.Append("<CFe>");
