@@ -110,7 +110,8 @@ namespace Callebex.IOT.Implementation.Azure
                     }
                     catch (Exception ex)
                     {
-
+                        _logger.LogError(ex, "Error receiving message for device {DeviceId}", DeviceId);
+                        await Task.Delay(1000);
                     }
                 }
             }
