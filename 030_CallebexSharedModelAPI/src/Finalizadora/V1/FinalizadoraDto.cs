@@ -6,16 +6,16 @@ using Callebex.Tools.Core.Attributes;
 namespace Callebex.Shared.Model.API.Finalizadora.V1
 {
     /// <summary>
-    /// Payment method record. Nullable members marked Required.Always must still appear in the
-    /// JSON, though an explicit null is accepted.
+    /// Payment method record. Nullable members marked Required.DisallowNull may be omitted from the
+    /// JSON, though an explicit null is rejected.
     /// </summary>
     public class FinalizadoraDto
     {
         /// <summary>
-        /// NullValueHandling.Ignore drops a null Id when writing, yet reading still demands the key
-        /// because of Required.Always.
+        /// NullValueHandling.Ignore drops a null Id when writing, and reading accepts the missing key
+        /// because of Required.DisallowNull.
         /// </summary>
-        [JsonProperty("id", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("id", Required = Required.DisallowNull, NullValueHandling = NullValueHandling.Ignore)]
         public System.Guid? Id { get; set; }
 
         [JsonProperty("empresaId", NullValueHandling = NullValueHandling.Ignore)]
@@ -48,32 +48,32 @@ namespace Callebex.Shared.Model.API.Finalizadora.V1
         /// <summary>
         /// Fixed discount amount; PDesc holds the percentage form.
         /// </summary>
-        [JsonProperty("vDesc", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("vDesc", Required = Required.DisallowNull, NullValueHandling = NullValueHandling.Ignore)]
         public decimal? VDesc { get; set; }
 
-        [JsonProperty("vAcresc", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("vAcresc", Required = Required.DisallowNull, NullValueHandling = NullValueHandling.Ignore)]
         public decimal? VAcresc { get; set; }
 
-        [JsonProperty("pDesc", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("pDesc", Required = Required.DisallowNull, NullValueHandling = NullValueHandling.Ignore)]
         public decimal? PDesc { get; set; }
 
-        [JsonProperty("pAcresc", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("pAcresc", Required = Required.DisallowNull, NullValueHandling = NullValueHandling.Ignore)]
         public decimal? PAcresc { get; set; }
 
-        [JsonProperty("vMinParc", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("vMinParc", Required = Required.DisallowNull, NullValueHandling = NullValueHandling.Ignore)]
         public decimal? VMinParc { get; set; }
 
         /// <summary>
         /// Maximum number of instalments; VMinParc sets the smallest value each one may have.
         /// </summary>
-        [JsonProperty("qMaxParc", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("qMaxParc", Required = Required.DisallowNull, NullValueHandling = NullValueHandling.Ignore)]
         public int? QMaxParc { get; set; }
 
         [JsonProperty("vencimento", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
         [EnumValidator(typeof(TipoVencimentoEnum))]
         public TipoVencimentoEnum Vencimento { get; set; }
 
-        [JsonProperty("qDias", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("qDias", Required = Required.DisallowNull, NullValueHandling = NullValueHandling.Ignore)]
         public int? QDias { get; set; }
 
         [JsonProperty("ativo", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
