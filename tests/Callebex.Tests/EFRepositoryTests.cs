@@ -75,6 +75,18 @@ public sealed class EFRepositoryTests : IDisposable
         ctx.Delete(await ctx.Produtos.SingleAsync());
         await ctx.SaveChangesAsync();
         Assert.Equal(0, await Contexto(Guid.Empty).Produtos.CountAsync());
+
+        // A save inside the caller's own transaction joins it, and the caller's commit keeps both rows.
+        ctx = Contexto(inclui);
+        await using (var transacao = await ctx.Database.BeginTransactionAsync())
+        {
+            ctx.Add(new ProdutoTeste { Nome = "Suco" });
+            await ctx.SaveChangesAsync();
+            ctx.Add(new ProdutoTeste { Nome = "Agua" });
+            await ctx.SaveChangesAsync();
+            await transacao.CommitAsync();
+        }
+        Assert.Equal(2, await Contexto(Guid.Empty).Produtos.CountAsync());
     }
 
     [Fact]

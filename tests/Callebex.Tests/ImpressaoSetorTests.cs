@@ -25,5 +25,11 @@ public class ImpressaoSetorTests
         Assert.Contains("1 Suco", texto);
         Assert.EndsWith("fim", texto);
         Assert.Equal(string.Empty, TradutorImpressao.ImpressaoSetor(template, new List<Pedido>(), 48));
+
+        // A cut inside the product section, and text after a sub-item's closing tag, still take their data.
+        template = "<cabecalho><pedido>Pedido [pedido.numero]\n<produto>[produto.descricao]<guilhotina>\n<subitem><n>[subitem.descricao]</n> [subitem.obs]\n</subitem></produto></pedido></cabecalho>";
+        pedidos[0].Produtos[0].SubItens = new List<SubItem> { new() { Descricao = "Borda", Observacao = "recheada" } };
+        Assert.Equal(string.Join(Environment.NewLine, "Pedido 10", "Pizza", "<n>Borda</n> recheada", "Suco"),
+            TradutorImpressao.ImpressaoSetor(template, pedidos, 48));
     }
 }

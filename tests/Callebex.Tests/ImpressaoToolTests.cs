@@ -152,6 +152,10 @@ public class ImpressaoToolTests
             Assert.Contains(mensagem, cfe.RetTexto);
         }
         Assert.NotNull(monta(new Sat.CFeAC(), "0.06", "50"));
+        // The same instance builds a valid sale after a refused one.
+        var reusada = new Sat.CFeAC();
+        Assert.Null(monta(reusada, "0.07", "50"));
+        Assert.NotNull(monta(reusada, "0.06", "50"));
     }
 
     [Fact]

@@ -106,6 +106,9 @@ public class SharedToolTestController : ControllerBase
     [HttpGet("itens/{id}/falha"), CallebexCacheSettings("teste-itens-{id}-falha", CacheAction.Get)]
     public IActionResult Falha(int id) => NotFound(new { id, leitura = Interlocked.Increment(ref leituras) });
 
+    [HttpGet("itens/{id}/recusa"), CallebexCacheSettings("teste-itens-{id}-recusa", CacheAction.Get)]
+    public object Recusa(int id) => throw new CallebexEntityException("Item recusado");
+
     [HttpDelete("itens/{id}"), CallebexCacheSettings("teste-itens-{id}", CacheAction.Delete)]
     public IActionResult Apagar(int id) => NoContent();
 
@@ -190,6 +193,9 @@ public class SharedToolHttpTests
         var (resposta, _) = await SharedToolHost.Enviar(HttpMethod.Get, falha);
         Assert.Equal(HttpStatusCode.NotFound, resposta.StatusCode);
         Assert.False(resposta.Headers.Contains("T1-FROM-CACHE"));
+        // An action that throws leaves the response to the exception handler further out.
+        var (recusa, mensagem) = await SharedToolHost.Enviar(HttpMethod.Get, $"api/itens/{Random.Shared.Next()}/recusa");
+        Assert.Equal((HttpStatusCode.UnprocessableEntity, "Item recusado"), (recusa.StatusCode, mensagem));
 
         var caminho = $"api/itens/{Random.Shared.Next()}";
         var (_, corpo) = await SharedToolHost.Enviar(HttpMethod.Get, caminho);

@@ -76,6 +76,8 @@ public class ToolsCoreTests
         {
             Assert.Equal("2,35", "2.345".ToStringDecimal(2));
             Assert.Equal(string.Empty, "0.001".ToStringDecimal(2));
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            Assert.Equal("2.35", "2.345".ToStringDecimal(2));
         }
         finally
         {
@@ -94,6 +96,11 @@ public class ToolsCoreTests
             Alinhamento.AlinhamentoMultiLinhasSemEspaco(Alinhamento.Orientacao.Esquerda, "abcdefg", 3));
         Assert.Equal("um dois" + Environment.NewLine + "   tres",
             Alinhamento.AlinhamentoMultiLinhasComEspaco(Alinhamento.Orientacao.Direita, "um dois tres", 7));
+        Assert.Equal("   um" + Environment.NewLine + " dois",
+            Alinhamento.AlinhamentoMultiLinhasComEspaco(Alinhamento.Orientacao.Direita, "um dois", 5));
+        var letras = string.Join(" ", Enumerable.Range(0, 30).Select(i => (char)('a' + i % 26)));
+        Assert.Equal(letras.Replace(" ", ""), Alinhamento.AlinhamentoMultiLinhasComEspaco(Alinhamento.Orientacao.Esquerda, letras, 10)
+            .Replace(" ", "").Replace(Environment.NewLine, ""));
     }
 
     [Fact]
@@ -107,6 +114,8 @@ public class ToolsCoreTests
         Assert.Equal("x", Alinhamento.AlinhamentoMultiLinhasComEspaco(Alinhamento.Orientacao.Centro, "x", 0));
         Assert.Equal("a" + Environment.NewLine + "b",
             Alinhamento.AlinhamentoMultiLinhasSemEspaco(Alinhamento.Orientacao.Esquerda, "a" + Environment.NewLine + Environment.NewLine + "b", 1));
+        Assert.Equal(string.Empty, Alinhamento.AlinhamentoMultiLinhasSemEspaco(Alinhamento.Orientacao.Esquerda, Environment.NewLine, 5));
+        Assert.Equal(string.Empty, Alinhamento.AlinhamentoMultiLinhasComEspaco(Alinhamento.Orientacao.Esquerda, Environment.NewLine, 5));
     }
 
     [Fact]
