@@ -1389,8 +1389,8 @@ Outros=99
             sbImpressao.AppendLine("OBSERVACOES DO CONTRIBUINTE");
             // This splits on the two-character text backslash-n, not on a real newline, so only
             // that literal sequence inside infCpl starts a new printed line.
-            String[] RetInt = RetInfComCpl.Split(new[] {"\\n"}, StringSplitOptions.None);
-            foreach (String line in RetInt)
+            String[] linhas = RetInfComCpl.Split(new[] {"\\n"}, StringSplitOptions.None);
+            foreach (String line in linhas)
             {
                 sbImpressao.AppendLine(Tools.Core.Alinhamento.AlinhamentoMultiLinhasComEspaco(Tools.Core.Alinhamento.Orientacao.Centro, line, xQtdColunas, " "));
             }

@@ -581,7 +581,7 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
         
         var xDoc = XDocument.Parse(arquivoXml);
 
-        var retTabela = RetTabInfNFeSulp();
+        var retTabela = RetTabInfNFeSupl();
         
         if (xDoc is not null && xDoc.Elements("nfeProc").Count() > 0)
         {
@@ -1464,7 +1464,7 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
         return retTab;
     }
 
-    private DataTable RetTabInfNFeSulp()
+    private DataTable RetTabInfNFeSupl()
     {
         var retTab = new DataTable("tbInfNFeSupl")
         {

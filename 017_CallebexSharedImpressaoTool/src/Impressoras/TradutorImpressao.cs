@@ -335,7 +335,7 @@ public class TradutorImpressao
         // This is the number of barcode lines needed, rounded up. For example, 25 characters at 10
         // columns needs 3 lines. A column count of 0 throws when dividing.
         int QtdDigitosValidos = Valor.Length / MaxColunasBarCode() + (Valor.Length % MaxColunasBarCode() > 0 ? 1 : 0);
-        int veSeya = 0;
+        int linhaAtual = 0;
 
         var ValorTotal = Valor.Length;
 
@@ -349,10 +349,10 @@ public class TradutorImpressao
             Comando = Comando + TraduzComando(Ret_BarCODE(initem, Altura, Largura, Legenda));
 
             // A newline is added only between barcode lines, never after the last one.
-            if (QtdDigitosValidos - 1 > veSeya)
+            if (QtdDigitosValidos - 1 > linhaAtual)
                 Comando = Comando + Environment.NewLine;
 
-            veSeya++;
+            linhaAtual++;
         }
 
         return Comando;
@@ -551,8 +551,8 @@ public class TradutorImpressao
         var Retorno = new List<ModeloImpressoraDTO>();
         try
         {
-            var Totem = Registro_CarregarImpressoras();
-            foreach (var item in Totem.Modelos)
+            var homologadas = Registro_CarregarImpressoras();
+            foreach (var item in homologadas.Modelos)
             {
                 Retorno.Add(item);
             }

@@ -557,8 +557,8 @@ public class Xml : Propriedades
 
             if (e.Exception.Message != null)
             {
-                String valido = e.Exception.Message.Replace("http://www.portalfiscal.inf.br/nfe:", "");
-                ret_validar_xml_erros = ret_validar_xml_erros + valido + "|";
+                String mensagem = e.Exception.Message.Replace("http://www.portalfiscal.inf.br/nfe:", "");
+                ret_validar_xml_erros = ret_validar_xml_erros + mensagem + "|";
             }
         }
         catch
