@@ -129,7 +129,7 @@ namespace Callebex.Shared.Tool.Auth
             var modulos = jwtSecurityToken.Claims?.FirstOrDefault(p => p.Type == "modulos");
             var licenca = jwtSecurityToken.Claims?.FirstOrDefault(p => p.Type == "licenca");
 
-            var tKC = new CallebexAuthSession()
+            var sessao = new CallebexAuthSession()
             {
                 TokenContent = new CallebexJWTContent()
                 {
@@ -145,27 +145,27 @@ namespace Callebex.Shared.Tool.Auth
 
             if (!string.IsNullOrEmpty(modulos?.Value))
             {
-                tKC.TokenContent.Modulos = JsonConvert.DeserializeObject<List<CallebexJWTContentModulo>>(modulos.Value);
+                sessao.TokenContent.Modulos = JsonConvert.DeserializeObject<List<CallebexJWTContentModulo>>(modulos.Value);
             }
 
             if (!string.IsNullOrEmpty(empresa?.Value))
             {
-                tKC.TokenContent.Empresas = JsonConvert.DeserializeObject<List<CallebexJWTContentEmpresa>>(empresa.Value);
+                sessao.TokenContent.Empresas = JsonConvert.DeserializeObject<List<CallebexJWTContentEmpresa>>(empresa.Value);
             }
 
             if (!string.IsNullOrEmpty(licenca?.Value))
             {
-                tKC.TokenContent.Licenca = JsonConvert.DeserializeObject<CallebexJWTContentLicenca>(licenca.Value);
+                sessao.TokenContent.Licenca = JsonConvert.DeserializeObject<CallebexJWTContentLicenca>(licenca.Value);
             }
 
             if (!string.IsNullOrEmpty(token))
             {
-                tKC.Token = token.Replace("Bearer ", string.Empty);
+                sessao.Token = token.Replace("Bearer ", string.Empty);
             }
 
-            tKC.ContratoId = tKC?.TokenContent?.Licenca?.ContratoId;
+            sessao.ContratoId = sessao?.TokenContent?.Licenca?.ContratoId;
 
-            return tKC;
+            return sessao;
         }
     }
 }

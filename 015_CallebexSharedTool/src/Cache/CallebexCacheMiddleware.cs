@@ -43,14 +43,14 @@ namespace Callebex.Shared.Tool.Cache
 
         public async Task InvokeAsync(HttpContext context)
         {
-            var enpoint = MiddlewareTools.GetEndpointMetadata(context);
-            if (enpoint == null || enpoint.EndpointMetadata == null)
+            var endpoint = MiddlewareTools.GetEndpointMetadata(context);
+            if (endpoint == null || endpoint.EndpointMetadata == null)
             {
                 await next(context);
                 return;
             }
 
-            var settings = enpoint.EndpointMetadata.Where(x => x.GetType() == typeof(CallebexCacheSettingsAttribute)).Select(x => (CallebexCacheSettingsAttribute)x).FirstOrDefault();
+            var settings = endpoint.EndpointMetadata.Where(x => x.GetType() == typeof(CallebexCacheSettingsAttribute)).Select(x => (CallebexCacheSettingsAttribute)x).FirstOrDefault();
             var shouldIgnoreCache = context.Request.Headers["t1-skip-cache"].FirstOrDefault() == "true";
             if (settings == null)
             {
@@ -59,7 +59,7 @@ namespace Callebex.Shared.Tool.Cache
             }
 
             var patterns = new List<string>();
-            var routeValues = MiddlewareTools.ReturnRouteValues(enpoint, context.Request.Path);
+            var routeValues = MiddlewareTools.ReturnRouteValues(endpoint, context.Request.Path);
             foreach (var name in settings.Names)
             {
                 var pattern = name;

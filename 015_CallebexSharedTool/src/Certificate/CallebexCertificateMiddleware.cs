@@ -18,14 +18,14 @@ namespace Callebex.Shared.Tool.Certificate
 
         public async Task InvokeAsync(HttpContext context)
         {
-            var enpoint = MiddlewareTools.GetEndpointMetadata(context);
-            if (enpoint == null || enpoint.EndpointMetadata == null)
+            var endpoint = MiddlewareTools.GetEndpointMetadata(context);
+            if (endpoint == null || endpoint.EndpointMetadata == null)
             {
                 await next(context);
                 return;
             }
 
-            var attribute = enpoint.EndpointMetadata.Where(x => x.GetType() == typeof(CallebexCertificateAttribute)).Select(x => (CallebexCertificateAttribute)x).FirstOrDefault();
+            var attribute = endpoint.EndpointMetadata.Where(x => x.GetType() == typeof(CallebexCertificateAttribute)).Select(x => (CallebexCertificateAttribute)x).FirstOrDefault();
             if (attribute == null)
             {
                 await next(context);
