@@ -168,8 +168,7 @@ public class Movimentacao : DefaultEntityEmpresaModel
 
                     if (valueType == typeof(string))
                     {
-                        var trimmedValue = ((string)value).Trim();
-                        property.SetValue(obj, trimmedValue);
+                        property.SetValue(obj, ((string)value).Trim());
                     }
                     else if (valueType.IsEnum && !valueType.IsEnumDefined(value))
                     {

@@ -26,9 +26,7 @@ namespace Callebex.Shared.Tool.Token
         {
             var builder = serviceProvider?.GetRequiredService<IConfiguration>();
 
-            string value = builder?[keySecret] ?? "";
-
-            string? stringTokenSecret = value;
+            string? stringTokenSecret = builder?[keySecret] ?? "";
 
             if (stringTokenSecret != null && Converte.IsNullOrWhiteSpace(stringTokenSecret))
             {
@@ -170,13 +168,11 @@ namespace Callebex.Shared.Tool.Token
 
             var tokenObj = new JwtSecurityTokenHandler().WriteToken(token);
 
-            var JWTToken = new CallebexJWTToken
+            return new CallebexJWTToken
             {
                 ExpiresIn = (long)(dataExpiracao - DateTime.Now).TotalSeconds,
                 AccessToken = tokenObj
             };
-
-            return JWTToken;
         }
     }
 }

@@ -21,7 +21,7 @@ namespace Callebex.Shared.Tool.Token
             bool validateIssuerSigningKey = true,
             string keySecret = "TokenSecret")
         {
-            var tokenValidationParameters = new TokenValidationParameters()
+            return new TokenValidationParameters()
             {
                 ValidateIssuerSigningKey = validateIssuerSigningKey,
                 IssuerSigningKey = new SymmetricSecurityKey(CallebexToken.TokenSecret(serviceProvider, keySecret)),
@@ -29,8 +29,6 @@ namespace Callebex.Shared.Tool.Token
                 ValidateAudience = validateAudience,
                 ValidateLifetime = validateLifeTime
             };
-
-            return tokenValidationParameters;
         }
 
         /// <summary>

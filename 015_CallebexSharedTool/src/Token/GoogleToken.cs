@@ -29,7 +29,7 @@ namespace Callebex.Shared.Tool.Token
             {
                 http.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", tokenGoogle);
 
-                using (var result = http.GetAsync(url.ToString()).Result)
+                using (var result = http.GetAsync(url).Result)
                 {
                     var sResult = result.Content.ReadAsStringAsync().Result;
 

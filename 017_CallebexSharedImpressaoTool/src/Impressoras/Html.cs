@@ -44,8 +44,7 @@ public class Html : Impressora
    {
       // The payload is Base64-encoded to go into the image URL. The &nbsp; entities added by
       // validation are turned back into spaces first.
-      String codigo = "<img src=\"http://codigos.example/retCodigo.aspx?tpcodigo=qrcode&vcodigo=" + qrCODE.Replace("&nbsp;", " ").ToBase64() + "\" style=\"margin-left:12.5%;width:75%;display:block;\">".Replace(' ', '\x1');
-      return codigo;
+      return "<img src=\"http://codigos.example/retCodigo.aspx?tpcodigo=qrcode&vcodigo=" + qrCODE.Replace("&nbsp;", " ").ToBase64() + "\" style=\"margin-left:12.5%;width:75%;display:block;\">".Replace(' ', '\x1');
    }
 
    /// <summary>
@@ -71,8 +70,7 @@ public class Html : Impressora
          largura = (100 * largura) / 100;
          if (largura <= 0) { largura = 100; }
 
-         String barcode = "<img src=\"http://codigos.example/retCodigo.aspx?tpcodigo=barras&vcodigo=" + xml.Element("barcode").Value.ToBase64() + "\" style=\"width:" + largura + "%;height:" + altura + "px;display:block;\">";
-         return barcode;
+         return "<img src=\"http://codigos.example/retCodigo.aspx?tpcodigo=barras&vcodigo=" + xml.Element("barcode").Value.ToBase64() + "\" style=\"width:" + largura + "%;height:" + altura + "px;display:block;\">";
       }
       catch
       {

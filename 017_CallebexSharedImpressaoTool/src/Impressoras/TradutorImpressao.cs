@@ -237,9 +237,7 @@ public class TradutorImpressao
         Retorno = TraduzComando(Retorno).Replace("@qrCode.value", QrCodeDados);
         // If the model has an opening QR conversion but no closing one, this throws. The exception
         // then surfaces from Traduz as an ApplicationException.
-        var Final = TraduzComando(Fechamento.Para);
-
-        return Retorno + Final;
+        return Retorno + TraduzComando(Fechamento.Para);
     }
 
     private static string ConvertBitMap(string qrCode)
@@ -264,8 +262,7 @@ public class TradutorImpressao
             // so the caller only sees whether the file exists afterwards.
             client.DefaultRequestHeaders.Add("Domain", "app.printvendor.example");
             var response = client.GetAsync("https://api-equipamentos-homologados.printvendor.example/api/v1/impressoras/homologadas/completo").Result;
-            var Content = response.Content.ReadAsStringAsync().Result;
-            File.WriteAllText(localImpHomologadas, Content);
+            File.WriteAllText(localImpHomologadas, response.Content.ReadAsStringAsync().Result);
         }
         catch
         {

@@ -67,8 +67,7 @@ public class Xml : Propriedades
     {
         if (doc == null)
         {
-            doc = "";
-            return doc;
+            return "";
         }
 
         // Non-digit characters are stripped before the length test, so text that is already
@@ -398,8 +397,7 @@ public class Xml : Propriedades
     /// </summary>
     public static string CampoXml(string xEntrada)
     {
-        xEntrada = "<![CDATA[" + xEntrada + "]]>";
-        return xEntrada;
+        return "<![CDATA[" + xEntrada + "]]>";
     }
 
     /// <summary>
