@@ -1174,7 +1174,7 @@ Outros=99
             String RetLinha;
             // FirstOrDefault returns null for a table with no rows, so this line throws when there
             // are no items.
-            Int32 QtdMaxColCod = Tools.Core.Converte.ToInt(tbDetalhes.AsEnumerable().OrderByDescending(a => a["Det_cprod"].ToString().Length).AsQueryable().FirstOrDefault()["Det_cprod"].ToString().Length);
+            Int32 QtdMaxColCod = tbDetalhes.AsEnumerable().OrderByDescending(a => a["Det_cprod"].ToString().Length).AsQueryable().FirstOrDefault()["Det_cprod"].ToString().Length;
             foreach (DataRow rowDetalhes in tbDetalhes.Rows)
             {
                 String RetLinhaProd = " " + Tools.Core.Converte.ToStringDecimal(rowDetalhes["Det_qcom"], xCasasDecimaisQtd) + " " + Tools.Core.Converte.ToString(rowDetalhes["Det_ucom"]) + " x " + Tools.Core.Converte.ToStringDecimal(rowDetalhes["Det_vuncom"], xCasasDecimaisValores) + " " + Tools.Core.Alinhamento.AlinhaDireita(Tools.Core.Converte.ToString(rowDetalhes["Det_vprod"]), " ", 7);
@@ -1223,7 +1223,7 @@ Outros=99
             sbImpressao.AppendLine(Tools.Core.Alinhamento.AlinhaEsquerda("DESCRICAO", " ", xQtdColunas - 12) + "| VL ITEM R$");
             sbImpressao.AppendLine(Tools.Core.Alinhamento.AlinhaEsquerda("-", "-", xQtdColunas));
             String RetLinha;
-            Int32 QtdMaxColCod = Tools.Core.Converte.ToInt(tbDetalhes.AsEnumerable().OrderByDescending(a => a["Det_cprod"].ToString().Length).AsQueryable().FirstOrDefault()["Det_cprod"].ToString().Length);
+            Int32 QtdMaxColCod = tbDetalhes.AsEnumerable().OrderByDescending(a => a["Det_cprod"].ToString().Length).AsQueryable().FirstOrDefault()["Det_cprod"].ToString().Length;
             foreach (DataRow rowDetalhes in tbDetalhes.Rows)
             {
                 String RetLinhaProd = " " + Tools.Core.Converte.ToStringDecimal(rowDetalhes["Det_qcom"], xCasasDecimaisQtd) + " " + Tools.Core.Converte.ToString(rowDetalhes["Det_ucom"]) + " x " + Tools.Core.Converte.ToStringDecimal(rowDetalhes["Det_vuncom"], xCasasDecimaisValores) + " (" + Tools.Core.Converte.ToString(rowDetalhes["Det_vItem12741"]) + ")";
@@ -1268,7 +1268,7 @@ Outros=99
         {
             try
             {
-                Int32 QtdMaxColCod = Tools.Core.Converte.ToInt(tbDetalhes.AsEnumerable().OrderByDescending(a => a["Det_cprod"].ToString().Length).AsQueryable().FirstOrDefault()["Det_cprod"].ToString().Length);
+                Int32 QtdMaxColCod = tbDetalhes.AsEnumerable().OrderByDescending(a => a["Det_cprod"].ToString().Length).AsQueryable().FirstOrDefault()["Det_cprod"].ToString().Length;
                 if (QtdMaxColCod > 5 && xQtdColunas < 52)
                 {
                     return Ret_ImpressaoDetalhesDuasLinhas(tbDetalhes, xQtdColunas, xCasasDecimaisQtd, xCasasDecimaisValores);

@@ -213,7 +213,7 @@ public class TradutorImpressao
 
         // The length is split into low and high bytes. For example, 300 data characters plus a sum
         // of 3 gives 303, which is low byte 47 and high byte 1.
-        var soma = QrCodeDados.Length + (CodigoModelo.QrCode.TamanhoSoma.ToIntNullable() == null ? 0 : CodigoModelo.QrCode.TamanhoSoma.ToInt());
+        var soma = QrCodeDados.Length + CodigoModelo.QrCode.TamanhoSoma;
 
         byte minLeng = (byte)((soma & 0x00FF));
         byte MaxLeng = (byte)((soma & 0xFF00) >> 8);
@@ -371,7 +371,7 @@ public class TradutorImpressao
     {
         try
         {
-            return CodigoModelo?.BarCode?.Colunas.ToInt() ?? 1;
+            return CodigoModelo?.BarCode?.Colunas ?? 1;
         }
         catch
         {
@@ -449,10 +449,10 @@ public class TradutorImpressao
 
             // Height and width arrive as percentages of the model maximum, then are raised to the
             // model minimum. For example, 50% of 160 gives 80.
-            xAltura = (CodigoModelo.BarCode.MaxAltura * xAltura / 100).ToInt(); //Converte a % para o valor;
+            xAltura = CodigoModelo.BarCode.MaxAltura * xAltura / 100; //Converte a % para o valor;
             if (xAltura < CodigoModelo.BarCode.MinAltura) xAltura = CodigoModelo.BarCode.MinAltura;
 
-            xLargura = (CodigoModelo.BarCode.MaxLargura * xLargura / 100).ToInt(); //Converte a % para o valor
+            xLargura = CodigoModelo.BarCode.MaxLargura * xLargura / 100; //Converte a % para o valor
             if (xLargura < CodigoModelo.BarCode.MinLargura) xLargura = CodigoModelo.BarCode.MinLargura;
 
 
