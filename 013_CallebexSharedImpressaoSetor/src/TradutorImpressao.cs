@@ -125,9 +125,9 @@ namespace Callebex.Shared.ImpressaoSetor
                 sb.Append(conteudoPedidoFinalAux);
             }
             // The closing header text also refers to the first order.
-            string conteudoPedidoFinalAux1 = Regex.Replace(conteudoHeaderFinal, string.Format(pattern, "pedido"), $"$1.0]");
-            conteudoPedidoFinalAux1 = Regex.Replace(conteudoPedidoFinalAux1, string.Format(pattern, "cliente"), $"$1.0]");
-            sb.Append(conteudoPedidoFinalAux1);
+            string conteudoHeaderFinalAux = Regex.Replace(conteudoHeaderFinal, string.Format(pattern, "pedido"), $"$1.0]");
+            conteudoHeaderFinalAux = Regex.Replace(conteudoHeaderFinalAux, string.Format(pattern, "cliente"), $"$1.0]");
+            sb.Append(conteudoHeaderFinalAux);
             // The footer is appended without indexing, so only [data] and @colunas in it are
             // replaced.
             sb.Append(conteudoFooter);

@@ -458,11 +458,11 @@ namespace Callebex.Tools.Core
         /// </summary>
         public static DateTime ToDateTimeUTCBR(this DateTime value)
         {
-            var uk10TimeZoneKey = string.Empty;
+            var brasiliaTimeZoneId = string.Empty;
 
-            uk10TimeZoneKey = "E. South America Standard Time";
+            brasiliaTimeZoneId = "E. South America Standard Time";
 
-            value = TimeZoneInfo.ConvertTime(value, TimeZoneInfo.FindSystemTimeZoneById(uk10TimeZoneKey));
+            value = TimeZoneInfo.ConvertTime(value, TimeZoneInfo.FindSystemTimeZoneById(brasiliaTimeZoneId));
 
             return value;
         }
@@ -475,11 +475,11 @@ namespace Callebex.Tools.Core
 
             if (!data.HasValue)
                 return null;
-            var uk10TimeZoneKey = string.Empty;
+            var brasiliaTimeZoneId = string.Empty;
 
-            uk10TimeZoneKey = "E. South America Standard Time";
+            brasiliaTimeZoneId = "E. South America Standard Time";
 
-            return TimeZoneInfo.ConvertTime(data.Value, TimeZoneInfo.FindSystemTimeZoneById(uk10TimeZoneKey));
+            return TimeZoneInfo.ConvertTime(data.Value, TimeZoneInfo.FindSystemTimeZoneById(brasiliaTimeZoneId));
         }
         #endregion
 
@@ -1193,7 +1193,7 @@ namespace Callebex.Tools.Core
         /// </summary>
         private static Guid? CGuid(object xValor)
         {
-            Guid xInt;
+            Guid xGuid;
             try
             {
                 if (xValor == null)
@@ -1201,8 +1201,8 @@ namespace Callebex.Tools.Core
                     return null;
                 }
 
-                xInt = new Guid(xValor.ToString());
-                if (xInt == Guid.Empty)
+                xGuid = new Guid(xValor.ToString());
+                if (xGuid == Guid.Empty)
                 {
                     return null;
                 }
@@ -1212,7 +1212,7 @@ namespace Callebex.Tools.Core
                 return null;
             }
 
-            return xInt;
+            return xGuid;
         }
 
         /// <summary>
@@ -1269,11 +1269,11 @@ namespace Callebex.Tools.Core
         {
             try
             {
-                Decoder utf8Decoder = Encoding.GetEncoding("ISO-8859-1").GetDecoder();
+                Decoder latin1Decoder = Encoding.GetEncoding("ISO-8859-1").GetDecoder();
                 Byte[] codeBase64 = Convert.FromBase64String(xValorBase64);
-                int charCount = utf8Decoder.GetCharCount(codeBase64, 0, codeBase64.Length);
+                int charCount = latin1Decoder.GetCharCount(codeBase64, 0, codeBase64.Length);
                 Char[] chars = new Char[charCount];
-                utf8Decoder.GetChars(codeBase64, 0, codeBase64.Length, chars, 0);
+                latin1Decoder.GetChars(codeBase64, 0, codeBase64.Length, chars, 0);
 
                 return new string(chars);
             }

@@ -9,12 +9,12 @@ namespace Callebex.Base.Client
 	public class CallebexApiClient
 	{
 		private System.Net.Http.IHttpClientFactory ClientFactory;
-		private string HttpClient;
+		private string HttpClientName;
 
 		protected Task<System.Net.Http.HttpClient> CreateHttpClientAsync(System.Threading.CancellationToken cancellationToken)
 		{
 			// The client name selects which configured connection the factory builds.
-			return Task.FromResult(ClientFactory.CreateClient(HttpClient));
+			return Task.FromResult(ClientFactory.CreateClient(HttpClientName));
 		}
 
 		/// <summary>
@@ -26,7 +26,7 @@ namespace Callebex.Base.Client
 		{
 			var obj = new T
 			{
-				HttpClient = httpClient,
+				HttpClientName = httpClient,
 				ClientFactory = provider.GetRequiredService<System.Net.Http.IHttpClientFactory>()
 			};
 			return obj;

@@ -34,8 +34,8 @@ public class ImpressaoIOTHandler : INotificationHandler<ImpressaoNotificationIOT
             var service = new ImpressaoClient(equipamentoClient);
             // A null reply means the job no longer exists, so the message is dropped with a
             // warning.
-            var impressaoClient = await service.ImpressaoGetAsync(notification.EmpresaId, notification.Id, "app.example");
-            if (impressaoClient == null)
+            var impressao = await service.ImpressaoGetAsync(notification.EmpresaId, notification.Id, "app.example");
+            if (impressao == null)
             {
                 logger.LogWarning("   Impressão não encontrada na API, finalizando procedimento de impressão via IoT");
                 return;
@@ -44,14 +44,14 @@ public class ImpressaoIOTHandler : INotificationHandler<ImpressaoNotificationIOT
             var impressaoService = provider.GetRequiredService<IImpressaoService>();
             await impressaoService.Imprimir(new ImpressaoDTO
             {
-                EquipamentoId = impressaoClient.EquipamentoId,
-                Id = impressaoClient.Id,
+                EquipamentoId = impressao.EquipamentoId,
+                Id = impressao.Id,
                 Referencia = notification.Referencia,
-                ExternalCode = impressaoClient.ExternalCode,
-                ExternalId = impressaoClient.ExternalId,
-                Impressao = impressaoClient.Impressao,
-                QuantidadeVias = impressaoClient.QuantidadeVias,
-                TipoImpressao = impressaoClient.TipoImpressao + " (IOT)"
+                ExternalCode = impressao.ExternalCode,
+                ExternalId = impressao.ExternalId,
+                Impressao = impressao.Impressao,
+                QuantidadeVias = impressao.QuantidadeVias,
+                TipoImpressao = impressao.TipoImpressao + " (IOT)"
             }, null, notification.CreatedAt);
         }
         catch (CallebexImpressaoException ex)

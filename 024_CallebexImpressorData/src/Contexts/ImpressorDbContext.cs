@@ -64,8 +64,8 @@ namespace Callebex.Impressor.Data.Contexts
 
                 // Equipment can only go after all jobs are gone, otherwise the Restrict
                 // relationship rejects the delete.
-                var digitacoes = await context.Equipamento.ToListAsync();
-                context.RemoveRange(digitacoes);
+                var equipamentos = await context.Equipamento.ToListAsync();
+                context.RemoveRange(equipamentos);
                 await context.SaveChangesAsync();
 
                 var configuracoes = await context.ConfiguracaoEmpresa.ToListAsync();
