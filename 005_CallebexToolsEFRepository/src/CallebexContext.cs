@@ -84,7 +84,7 @@ namespace Callebex.Tools.EF.Repository
 
             entityEntry.Entity.SystemDisabled = true;
             entityEntry.Entity.SystemDisabledDate = DateTime.Now;
-            ((EntityIdModel)entityEntry.Entity).SystemDisabledUserId = UsuarioId ?? Guid.Empty;
+            entityEntry.Entity.SystemDisabledUserId = UsuarioId ?? Guid.Empty;
 
             entityEntry.State = EntityState.Modified;
         }

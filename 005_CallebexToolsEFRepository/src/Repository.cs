@@ -402,8 +402,7 @@ public class Repository
         params Expression<Func<T, object>>[] include)
         where T : EntityIdModel
     {
-        var result = WhereComJoin(where, include);
-        return result.FirstOrDefaultAsync();
+        return WhereComJoin(where, include).FirstOrDefaultAsync();
     }
 
     public Task<T> GetFirst<T, TProperty>(Expression<Func<T, bool>> where, Expression<Func<T, TProperty>> order, TipoOrderBy tipoOrder)

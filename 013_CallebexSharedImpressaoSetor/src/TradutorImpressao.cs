@@ -192,10 +192,9 @@ namespace Callebex.Shared.ImpressaoSetor
             string textoCompleto = sb.ToString();
             // Lines holding only whitespace are dropped, including fields that came out empty, and
             // line breaks are unified to Environment.NewLine.
-            string textoFiltrado = string.Join(Environment.NewLine,
+            return string.Join(Environment.NewLine,
                 textoCompleto.Split(new string[] { "\r\n", "\r", "\n" }, StringSplitOptions.None)
                              .Where(line => !string.IsNullOrWhiteSpace(line)));
-            return textoFiltrado;
         }
 
         /// <summary>

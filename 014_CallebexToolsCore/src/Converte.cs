@@ -426,9 +426,7 @@ namespace Callebex.Tools.Core
         /// </summary>
         public static string ToPascalCase(this string value)
         {
-            var temp = value.ToLower();
-
-            return new CultureInfo("en-US", false).TextInfo.ToTitleCase(temp);
+            return new CultureInfo("en-US", false).TextInfo.ToTitleCase(value.ToLower());
         }
 
         public static bool IsNullOrWhiteSpace(this string value)

@@ -24,12 +24,11 @@ namespace Callebex.Base.Client
 		public static T Create<T>(IServiceProvider provider, string httpClient)
 			where T : CallebexApiClient, new()
 		{
-			var obj = new T
+			return new T
 			{
 				HttpClientName = httpClient,
 				ClientFactory = provider.GetRequiredService<System.Net.Http.IHttpClientFactory>()
 			};
-			return obj;
 		}
 	}
 }

@@ -130,8 +130,7 @@ namespace Callebex.IOT.Implementation
                    new Microsoft.Azure.Devices.Message(messageBody);
                 commandMessage.MessageId = messageId.ToString();
 
-                string msgStart = DateTime.Now.ToString("HH:mm:ss.fff") + ";" + commandMessage.MessageId + ";MSG ENVIADA";
-                _logger.LogDebug(msgStart);
+                _logger.LogDebug(DateTime.Now.ToString("HH:mm:ss.fff") + ";" + commandMessage.MessageId + ";MSG ENVIADA");
 
                 Stopwatch timer = Stopwatch.StartNew();
                 await _serviceClient.SendAsync(recieverID, commandMessage);

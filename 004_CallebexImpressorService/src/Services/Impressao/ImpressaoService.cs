@@ -222,8 +222,7 @@ namespace Callebex.Impressor.Service.Services.Impressao
 
         public async Task Imprimir(Callebex.Impressor.Domain.Model.ImpressaoDTO impressao, EquipamentoDTO? equipamento, DateTime dataEnvio)
         {
-            var x = await repository.Equipamento.FirstOrDefaultAsync(x=>x.Id == impressao.EquipamentoId);
-            EquipamentoEntity? imp = x;
+            EquipamentoEntity? imp = await repository.Equipamento.FirstOrDefaultAsync(x=>x.Id == impressao.EquipamentoId);
             if(imp == null && equipamento != null)
             {
                 imp = new EquipamentoEntity
@@ -256,8 +255,7 @@ namespace Callebex.Impressor.Service.Services.Impressao
                     _logger.LogWarning("App evitou duplicidade de impressão. Codigo Referencia: " + impressao.Referencia);
                     return;
                 }
-                var y = await repository.Impressao.FirstOrDefaultAsync(x => x.Id == impressao.Id);
-                var impr = y;
+                var impr = await repository.Impressao.FirstOrDefaultAsync(x => x.Id == impressao.Id);
                 if (impr == null && !impressao.Referencia.IsNullOrWhiteSpace())
                 {
                     impr= await repository.Impressao.FirstOrDefaultAsync(x => x.Referencia == impressao.Referencia);

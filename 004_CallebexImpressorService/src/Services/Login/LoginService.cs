@@ -38,14 +38,12 @@ namespace Callebex.Impressor.Service.Services.Login
         /// </summary>
         public async Task<Shared.Tool.Token.Model.CallebexJWTToken> Login(AuthEmailRequest value)
         {
-            var response = await _authClient.TokenEmailAsync(Session.Domain, new AutenticarEmailRequest()
+            return await _authClient.TokenEmailAsync(Session.Domain, new AutenticarEmailRequest()
             {
                 Email = value.Email,
                 Senha = value.Senha,
                 Filtros = new AutenticarFiltroRequest()
             });
-
-            return response;
         }
 
         #endregion
