@@ -405,11 +405,11 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
             Transp_UF = vQueryTranspTransportadora.UF;
         }
 
-        // Once veicTransp exists, RNTC, placa and UF must all be present, because their Value is
-        // read without a null check.
+        // Once veicTransp exists, placa and UF must be present, because their Value is read
+        // without a null check; RNTC is optional.
         var vQueryTranspVeicTransp = doc?.Elements("NFe")?.Elements("infNFe")?.Elements("transp")?.Elements("veicTransp").Select(x => new
         {
-            RNTC = x.Element("RNTC").Value,
+            RNTC = x.Element("RNTC")?.Value,
             placa = x.Element("placa").Value,
             UF_Veiculo = x.Element("UF").Value
         }).SingleOrDefault();
@@ -900,6 +900,7 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
         }
         
         Det_Icms_origem = qry.Icms_origem.ToInt();
+        Det_Icms_CST = (qry.Icms_cstA ?? qry.Icms_cstB).ToInt();
         Det_Icms_modbc = qry.Icms_modbc.ToInt();
         Det_Icms_predbc = qry.Icms_predbc.ToInt();
         Det_Icms_vBC = qry.Icms_vBC.ToDecimal(4);
@@ -936,12 +937,12 @@ public class DanfeNFe(int casasDecimaisQtde, int casasDecimaisValor) : LayoutXml
         
         var qry = vNfeDet?.Where(x => x.Attribute("nItem").Value.ToInt() == xIdItem).Select(x => new
         {
-            Ipi_cst = (x.Element("imposto")?.Element("IPI")?.FirstNode as XElement)?.Element("CST")?.Value,
-            Ipi_vbc = (x.Element("imposto")?.Element("IPI")?.FirstNode as XElement)?.Element("vBC")?.ToDecimal(10),
-            Ipi_pipi = (x.Element("imposto")?.Element("IPI")?.FirstNode as XElement)?.Element("pIPI")?.ToDecimal(10),
-            Ipi_qUnid = (x.Element("imposto")?.Element("IPI")?.FirstNode as XElement)?.Element("qUnid")?.ToDecimal(10),
-            Ipi_vUnid = (x.Element("imposto")?.Element("IPI")?.FirstNode as XElement)?.Element("vUnid")?.ToDecimal(10),
-            Ipi_vipi = (x.Element("imposto")?.Element("IPI")?.FirstNode as XElement)?.Element("vIPI")?.ToDecimal(10),
+            Ipi_cst = (x.Element("imposto")?.Element("IPI")?.LastNode as XElement)?.Element("CST")?.Value,
+            Ipi_vbc = (x.Element("imposto")?.Element("IPI")?.LastNode as XElement)?.Element("vBC")?.ToDecimal(10),
+            Ipi_pipi = (x.Element("imposto")?.Element("IPI")?.LastNode as XElement)?.Element("pIPI")?.ToDecimal(10),
+            Ipi_qUnid = (x.Element("imposto")?.Element("IPI")?.LastNode as XElement)?.Element("qUnid")?.ToDecimal(10),
+            Ipi_vUnid = (x.Element("imposto")?.Element("IPI")?.LastNode as XElement)?.Element("vUnid")?.ToDecimal(10),
+            Ipi_vipi = (x.Element("imposto")?.Element("IPI")?.LastNode as XElement)?.Element("vIPI")?.ToDecimal(10),
             Ipi_clenq = x.Element("imposto")?.Element("IPI")?.Element("clEnq")?.Value,
             Ipi_cnpjprod = x.Element("imposto")?.Element("IPI")?.Element("CNPJProd")?.Value,
             Ipi_cselo = x.Element("imposto")?.Element("IPI")?.Element("cSelo")?.Value,

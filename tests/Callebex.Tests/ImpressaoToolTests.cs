@@ -223,6 +223,9 @@ public class ImpressaoToolTests
         Assert.Equal("Pizza", produto["Det_xprod"]);
         Assert.Equal("1,500", produto["Det_qcom"]);
         Assert.Equal("33,3333", produto["Det_vuncom"]);
+        Assert.Equal("102", produto["Icms_cst"]);
+        Assert.Equal(("50", "5,00"), (produto["Ipi_cst"], produto["Ipi_vipi"]));
+        Assert.Equal("ABC1D23", nota["Transp_veicplaca"]);
         Assert.Equal("60,00", ds.Tables["tbPag"].Rows[0]["Pag_vpag"]);
         Assert.Equal("https://nfce.example/qrcode?p=123", ds.Tables["tbInfNFeSupl"].Rows[0][0]);
         Assert.Equal(0, ds.Tables["tbCobDup"].Rows.Count);
