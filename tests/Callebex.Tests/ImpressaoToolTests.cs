@@ -96,14 +96,14 @@ public class ImpressaoToolTests
     [Fact]
     public void Html_renderiza_marcacao()
     {
-        var html = new Html().FormataImpressao("<n>Total a</n>\n<centro><alinha lado=\"direita\" tamanho=\"6\" caractere=\"*\">12</alinha>"
-            + "<barcode altura=\"50\" largura=\"0\" legenda=\"0\" orientacao=\"0\">123</barcode><qrCODE>abc</qrCODE><comando>27,64</comando><guilhotina>");
+        var html = new Html().FormataImpressao("<n>Total a</n>\n<centro><alinha lado=\"direita\" tamanho=\"6\" caractere=\"*\">12</alinha><alinha tamanho=\"4\">a b</alinha>"
+            + "<barcode altura=\"50\" largura=\"0\" legenda=\"0\" orientacao=\"0\">123</barcode><qrCODE>abc</qrCODE><comando>27,64</comando><comando>10</comando><guilhotina>");
 
         Assert.Equal("<html><body style=\"font-family:Lucida Sans Typewriter, courier new;display:inline-block;\"><h4> "
-            + "<div style=\"font-weight:bold\">Total&nbsp;a</div><br/><div style=\"text-align:center\">****12"
+            + "<div style=\"font-weight:bold\">Total&nbsp;a</div><br/><div style=\"text-align:center\">****12a&nbsp;b&nbsp;"
             + "<img src=\"http://codigos.example/retCodigo.aspx?tpcodigo=barras&vcodigo=MTIz\" style=\"width:100%;height:140px;display:block;\">"
             + "<img src=\"http://codigos.example/retCodigo.aspx?tpcodigo=qrcode&vcodigo=YWJj\" style=\"margin-left:12.5%;width:75%;display:block;\">"
-            + "\u001b@</h4></body></html>", html);
+            + "\u001b@\n</h4></body></html>", html);
     }
 
     [Fact]

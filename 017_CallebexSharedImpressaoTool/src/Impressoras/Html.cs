@@ -22,6 +22,14 @@ public class Html : Impressora
    }
 
    /// <summary>
+   /// Alinhamento: os espaços do bloco voltam a ser &amp;nbsp; para o HTML não juntá-los
+   /// </summary>
+   public override String Alinha(String alinha)
+   {
+      return base.Alinha(alinha).Replace(" ", "&nbsp;");
+   }
+
+   /// <summary>
    /// Inicio de fonte condensada
    /// </summary>
    public override string InicioCondensado()

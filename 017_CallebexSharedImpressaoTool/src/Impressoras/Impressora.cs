@@ -193,7 +193,7 @@ public abstract class Impressora
       texto = texto.Replace("<centro>", this.Centralizado());
 
       //Código Ascii conforme a impressora - Comando e codigo Ascii
-      if (texto.Contains("<comando>") && textoOriginal.Contains("</comando>"))
+      while (texto.Contains("<comando>") && textoOriginal.Contains("</comando>"))
       {
          texto = this.TratarComando(texto);
       }
