@@ -693,19 +693,13 @@ namespace Callebex.Tools.Core
         {
             return user.GetFromClaims("contratoId");
         }
-        /// <summary>
-        /// The name claim is read as a GUID, so any ordinary name text yields null.
-        /// </summary>
-        public static Guid? ToUsuarioNome(this ClaimsPrincipal user)
+        public static string ToUsuarioNome(this ClaimsPrincipal user)
         {
-            return user.GetFromClaims("usuarioNome");
+            return user.Claims.FirstOrDefault(x => x.Type == "usuarioNome")?.Value;
         }
-        /// <summary>
-        /// The e-mail claim is read as a GUID, so an ordinary address yields null.
-        /// </summary>
-        public static Guid? ToUsuarioEmail(this ClaimsPrincipal user)
+        public static string ToUsuarioEmail(this ClaimsPrincipal user)
         {
-            return user.GetFromClaims("usuarioEmail");
+            return user.Claims.FirstOrDefault(x => x.Type == "usuarioEmail")?.Value;
         }
 
         /// <summary>

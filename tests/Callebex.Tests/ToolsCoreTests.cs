@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.Globalization;
+using System.Security.Claims;
 using System.Text;
 using System.Xml.Linq;
 using Callebex.Tools.Core;
@@ -39,6 +40,9 @@ public class ToolsCoreTests
         Assert.Equal("Acao e coracao", "Ação e  coração!".Clean());
         Assert.Equal("olá", "olá".ToBase64().FromBase64());
         Assert.True("TRUE".ToBoolean());
+        var usuario = new ClaimsPrincipal(new ClaimsIdentity(new[]
+            { new Claim("usuarioNome", "Ana Souza"), new Claim("usuarioEmail", "ana@loja.example") }));
+        Assert.Equal(("Ana Souza", "ana@loja.example"), (usuario.ToUsuarioNome(), usuario.ToUsuarioEmail()));
     }
 
     [Fact]
