@@ -15,11 +15,7 @@ public class CompradorResponse
     public string Telefone { get; set; }
     public DateTime DataNascimento { get; set; }
     [EnumValidator(typeof(TipoDocumentoPessoaEnum))] public TipoDocumentoPessoaEnum TipoDocumento { get; set; }
-    /// <summary>
-    /// Held as an int, so leading zeros in a document number are not kept and longer values will
-    /// not fit.
-    /// </summary>
-    public int Documento { get; set; }
+    public string Documento { get; set; }
     [EnumValidator(typeof(TipoDocumentoOrgaoExpedidorEnum))] public TipoDocumentoOrgaoExpedidorEnum OrgaoExpedidor { get; set; }
     public string UfOrgaoExpedidor { get; set; }
     public string Cep { get; set; }

@@ -14,10 +14,7 @@ public class PacienteResponse
     public string Telefone { get; set; }
     public DateTime DataNascimento { get; set; }
     [EnumValidator(typeof(TipoDocumentoPessoaEnum))] public TipoDocumentoPessoaEnum TipoDocumento { get; set; }
-    /// <summary>
-    /// Held as an int, so leading zeros in a document number are lost.
-    /// </summary>
-    public int Documento { get; set; }
+    public string Documento { get; set; }
     [EnumValidator(typeof(TipoDocumentoOrgaoExpedidorEnum))] public TipoDocumentoOrgaoExpedidorEnum OrgaoExpedidor { get; set; }
     public string UfOrgaoExpedidor { get; set; }
     public string Cep { get; set; }
