@@ -252,8 +252,8 @@ namespace Callebex.Tools.Bus
         {
             var bus = app.ApplicationServices.GetRequiredService<IBus>();
 
-            // One responder per request type; the handler is resolved from the root provider, not
-            // from a per-request scope.
+            // One responder per request type; each request resolves its handler in a scope of its
+            // own.
             bus.Rpc.RespondAsync<TRequest, TResponse>(request => ProcessarRequest<TRequest, TResponse>(app, request), CancellationToken.None).GetAwaiter().GetResult();
         }
 
@@ -261,8 +261,9 @@ namespace Callebex.Tools.Bus
             where TRequest : IRequest<TResponse>
             where TResponse : class
         {
-            var logger = app.ApplicationServices.GetRequiredService<ILogger<TRequest>>();
-            var handler = app.ApplicationServices.GetRequiredService<IRequestHandler<TRequest, TResponse>>();
+            using var scope = app.ApplicationServices.CreateScope();
+            var logger = scope.ServiceProvider.GetRequiredService<ILogger<TRequest>>();
+            var handler = scope.ServiceProvider.GetRequiredService<IRequestHandler<TRequest, TResponse>>();
 
             try
             {

@@ -69,7 +69,7 @@ public class BusTests : IAsyncLifetime
             .AddTransient<INotificationHandler<MensagemBusTeste>, HandlerBusTeste>()
             .AddTransient<IRequestHandler<PerguntaBusTeste, RespostaBusTeste>, HandlerBusTeste>();
         services.AddCallebexBus(TipoConexaoMqEnum.Rabbit, section);
-        _provider = services.BuildServiceProvider();
+        _provider = services.BuildServiceProvider(validateScopes: true);
         _app = new ApplicationBuilder(_provider);
     }
 
