@@ -142,7 +142,7 @@ public class SharedToolSftpTests : IDisposable
         Assert.Equal("linha 1\nlinha 2\n", File.ReadAllText(baixados + "a.txt"));
 
         Arquivo.Delete(host, usuario, senha, remoto, "a.txt");
-        Assert.Empty(Arquivo.LerArquivo(host, usuario, senha, remoto, "a.txt"));
+        Assert.ThrowsAny<Exception>(() => Arquivo.LerArquivo(host, usuario, senha, remoto, "a.txt"));
     }
 
     [Fact]
@@ -176,6 +176,29 @@ public class SharedToolSftpTests : IDisposable
         Assert.Equal(new[] { "a.txt", "b.txt" }, Directory.GetFiles(baixados).Select(Path.GetFileName).Order());
 
         Assert.Equal(2, Arquivo.DeleteAll(host, usuario, senha, remoto));
-        Assert.Empty(Arquivo.LerArquivo(host, usuario, senha, remoto, "b.txt"));
+        Assert.ThrowsAny<Exception>(() => Arquivo.LerArquivo(host, usuario, senha, remoto, "b.txt"));
+    }
+
+    [Fact]
+    public void Falhas_chegam_ao_chamador_e_subpastas_ficam_de_fora()
+    {
+        var baixados = Directory.CreateTempSubdirectory().FullName + "/";
+        Assert.ThrowsAny<Exception>(() => Arquivo.Download(host, usuario, senha, remoto, baixados, "nenhum.txt"));
+        Assert.ThrowsAny<Exception>(() => Arquivo.Upload(host, usuario, senha, remoto, local, "nenhum.txt"));
+        Assert.ThrowsAny<Exception>(() => Arquivo.Delete(host, usuario, senha, remoto, "nenhum.txt"));
+        File.WriteAllText(local + "a.txt", "a");
+        File.WriteAllText(local + "b.txt", "b");
+        Assert.ThrowsAny<Exception>(() => Arquivo.UploadAll(host, usuario, senha, remoto + "nenhuma/", local));
+
+        Assert.Equal(2, Arquivo.UploadAll(host, usuario, senha, remoto, local));
+        Sftp(c => { c.CreateDirectory(remoto + "sub"); c.ChangePermissions(remoto + "b.txt", 0); });
+        Assert.ThrowsAny<Exception>(() => Arquivo.DownloadAll(host, usuario, senha, remoto, baixados));
+        Assert.False(File.Exists(baixados + "b.txt"));
+
+        Sftp(c => c.ChangePermissions(remoto + "b.txt", 420));
+        Assert.Equal(2, Arquivo.DownloadAll(host, usuario, senha, remoto, baixados));
+        Assert.Equal(new[] { "a.txt", "b.txt" }, Directory.GetFileSystemEntries(baixados).Select(Path.GetFileName).Order());
+        Assert.Equal(2, Arquivo.DeleteAll(host, usuario, senha, remoto));
+        Sftp(c => c.DeleteDirectory(remoto + "sub"));
     }
 }

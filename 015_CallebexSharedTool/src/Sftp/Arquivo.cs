@@ -55,7 +55,7 @@ namespace Callebex.Shared.Tool.Sftp
                     {
                         // Skipping names that start with "." drops the "." and ".." entries
                         // ListDirectory returns, as well as hidden files.
-                        if (!item.Name.StartsWith(".") && NomeSimples(item.Name))
+                        if (!item.Name.StartsWith(".") && !item.IsDirectory && NomeSimples(item.Name))
                         {
                             if (System.IO.File.Exists(diretorioLocal + item.Name))
                             {
@@ -63,10 +63,19 @@ namespace Callebex.Shared.Tool.Sftp
                             }
                             else
                             {
-                                using (var file = System.IO.File.OpenWrite(diretorioLocal + item.Name))
+                                try
                                 {
-                                    sftp.DownloadFile(diretorioRemoto + item.Name, file);
-                                    retorno++;
+                                    using (var file = System.IO.File.OpenWrite(diretorioLocal + item.Name))
+                                    {
+                                        sftp.DownloadFile(diretorioRemoto + item.Name, file);
+                                        retorno++;
+                                    }
+                                }
+                                catch
+                                {
+                                    // A file left half written would be taken as downloaded on the next run.
+                                    System.IO.File.Delete(diretorioLocal + item.Name);
+                                    throw;
                                 }
                             }
                         }
@@ -77,7 +86,7 @@ namespace Callebex.Shared.Tool.Sftp
             }
             catch
             {
-
+                throw;
             }
 
             return retorno;
@@ -128,7 +137,7 @@ namespace Callebex.Shared.Tool.Sftp
             }
             catch
             {
-
+                throw;
             }
 
             return retorno;
@@ -155,7 +164,7 @@ namespace Callebex.Shared.Tool.Sftp
 
                     foreach (var item in list)
                     {
-                        if (!item.Name.StartsWith("."))
+                        if (!item.Name.StartsWith(".") && !item.IsDirectory)
                         {
                             sftp.DeleteFile(diretorioRemoto + item.Name);
                             retorno++;
@@ -167,7 +176,7 @@ namespace Callebex.Shared.Tool.Sftp
             }
             catch
             {
-
+                throw;
             }
 
             return retorno;
@@ -191,16 +200,25 @@ namespace Callebex.Shared.Tool.Sftp
                 {
                     sftp.Connect();
                     // Baixar Arquivo do Servidor.  
-                    using (var file = System.IO.File.Create(diretorioLocal + arquivo))
+                    try
                     {
-                        sftp.DownloadFile(diretorioRemoto + arquivo, file);
+                        using (var file = System.IO.File.Create(diretorioLocal + arquivo))
+                        {
+                            sftp.DownloadFile(diretorioRemoto + arquivo, file);
+                        }
+                    }
+                    catch
+                    {
+                        // A file left half written would be taken as downloaded by DownloadAll.
+                        System.IO.File.Delete(diretorioLocal + arquivo);
+                        throw;
                     }
                     sftp.Disconnect();
                 }
             }
             catch
             {
-
+                throw;
             }
         }
 
@@ -231,7 +249,7 @@ namespace Callebex.Shared.Tool.Sftp
             }
             catch
             {
-
+                throw;
             }
         }
 
@@ -258,7 +276,7 @@ namespace Callebex.Shared.Tool.Sftp
             }
             catch
             {
-
+                throw;
             }
         }
 
@@ -287,7 +305,7 @@ namespace Callebex.Shared.Tool.Sftp
             }
             catch
             {
-
+                throw;
             }
 
             return stringData;
