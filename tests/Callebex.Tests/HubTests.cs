@@ -184,6 +184,12 @@ public class HubTests(HubFixture hub) : IClassFixture<HubFixture>
         Assert.Equal(new byte[] { 0x1B, 0x40 }, bytes[..2]);
         Assert.Contains("teste em negrito", System.Text.Encoding.Latin1.GetString(bytes));
 
+        // A body without its Id still changes the printer of the route.
+        var semId = await hub.Hub.GetFromJsonAsync<EquipamentoImpressorDTO>(Rota($"equipamento/{bar.Id}"));
+        (semId.Id, semId.Ativo) = (Guid.Empty, false);
+        (await hub.Hub.PutAsJsonAsync(Rota($"equipamento/{bar.Id}"), semId)).EnsureSuccessStatusCode();
+        Assert.False((await hub.Hub.GetFromJsonAsync<EquipamentoImpressorDTO>(Rota($"equipamento/{bar.Id}"))).Ativo);
+
         // A printer added in the cloud shows up after a forced refresh.
         var nuvem = await new HttpInject.EquipamentoClient(hub.Nuvem).EquipamentoPostAsync(Guid.Parse(HubFixture.Empresa), "app.example",
             new EquipamentoDTO { Descricao = "Copa", Caminho = hub.Arquivo("copa"), Modelo = "ESCPOS", QuantidadeVias = 1 });

@@ -185,9 +185,10 @@ namespace Callebex.Impressor.Service.Services.Impressora
             {
                 // The entity is rebuilt from the DTO rather than copied onto the loaded one, so
                 // any field the DTO lacks is overwritten with its default. The loaded one is
-                // detached first, so that the rebuilt one can be tracked under the same key.
+                // detached first, so that the rebuilt one can be tracked under the route's key.
                 _repository.Entry(equipamentoEntity).State = EntityState.Detached;
                 equipamentoEntity = _mapper.Map<EquipamentoEntity>(equipamento);
+                equipamentoEntity.Id = equipamentoId;
                 equipamentoEntity.SetUpdate(Session.Sessao);
 
                 _repository.Update(equipamentoEntity);
